@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft.WindowsCE.Forms;
 using System.Drawing;
-using FMODDevice;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using Telnorel.EnhancedControls;

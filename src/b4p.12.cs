@@ -1,35 +1,18 @@
 namespace Telnorel {
     public partial class b4p {
-        private Telnorel.EnhancedControls.CEnhancedImageButton __movingnotesmod_sharp5;
-        private Telnorel.EnhancedControls.CEnhancedImageButton __movingnotesmod_sharp4;
-        private Telnorel.EnhancedControls.CEnhancedImageButton __movingnotesmod_sharp3;
-        private Telnorel.EnhancedControls.CEnhancedImageButton __movingnotesmod_sharp2;
-        private Telnorel.EnhancedControls.CEnhancedImageButton __movingnotesmod_sharp1;
-        private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_notecount;
-        private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_label27;
-        private ProgressBar.ProgressBar __movingnotesmod_progressbar;
-        public CHtControls htControls;
-        private System.Random rnd;
         /// <summary>
         /// The counter and key signature are kept as numeric strings and compared and updated as
         /// text. The counter persists across calls because it is a field.
         /// </summary>
-        private string var__movingnotesmod_notecounter;
-        private string var__movingnotesmod_keysignature;
         /// <summary>
         /// The pair a1 and a2 gives the lower and upper bound for the first random column, and a3
         /// and a4 do the same for the second. They are stored as numeric strings, and an empty
         /// string counts as 0.
         /// </summary>
-        private string var__movingnotesmod_a1;
-        private string var__movingnotesmod_a2;
-        private string var__movingnotesmod_a3;
-        private string var__movingnotesmod_a4;
         /// <summary>
         /// The same culture is used to parse and to format every number here. Values written back
         /// as strings therefore read back unchanged.
         /// </summary>
-        public static System.Globalization.CultureInfo cul;
         /// <summary>
         /// Appends random notes to the table until the note counter reaches the target shown in the
         /// notecount label. Each note's pitch is raised for the selected key signature, and the

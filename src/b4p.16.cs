@@ -4,72 +4,17 @@ namespace Telnorel
 {
 	public partial class b4p
 	{
-		Other Other;
-		public string dateFormat;
-		public string b4pdir;
-		private Telnorel.EnhancedControls.CEnhancedTable __usermodule_table2;
-		private Telnorel.EnhancedControls.CEnhancedTable __usermodule_table1;
-		private Telnorel.EnhancedControls.CEnhancedForm __usermodule_gamechooser;
-		private Telnorel.EnhancedControls.CEnhancedLabel __usermodule_playerid;
-		private Telnorel.EnhancedControls.CEnhancedLabel __usermodule_totalpoints;
-		private Telnorel.EnhancedControls.CEnhancedLabel __usermodule_currentlevel;
-		private Telnorel.EnhancedControls.CEnhancedLabel __usermodule_username;
-		private Telnorel.EnhancedControls.CEnhancedLabel __usermodule_averageskill;
-		private Telnorel.EnhancedControls.CEnhancedForm __movingnotesmod_songlevels;
-		private Telnorel.EnhancedControls.CEnhancedImageButton __movingnotesmod_levelchosen;
-		private Telnorel.EnhancedControls.CEnhancedForm __movingnotesmod_themeform;
-		private Telnorel.EnhancedControls.CEnhancedForm __movingnotesmod_mnlevchooser;
-		private Telnorel.EnhancedControls.CEnhancedForm __movingnotesmod_gameform;
-		private System.Collections.ArrayList __movingnotesmod_notelinerecords;
-		private Telnorel.EnhancedControls.CEnhancedTable __movingnotesmod_backuptable;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_notetimectr;
-		private Telnorel.EnhancedControls.CEnhancedPanel __movingnotesmod_panel9;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_infotext;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_missbox;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_scorebox;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_levelbox;
-		private Telnorel.EnhancedControls.CEnhancedTimer __movingnotesmod_timer3;
-		private Telnorel.EnhancedControls.CEnhancedPanel __movingnotesmod_panel4;
-		private Telnorel.EnhancedControls.CEnhancedPanel __movingnotesmod_panel3;
-		private Telnorel.EnhancedControls.CEnhancedPanel __movingnotesmod_panel2;
-		private Telnorel.EnhancedControls.CEnhancedImage __movingnotesmod_redline;
-		private Telnorel.EnhancedControls.CEnhancedImage __movingnotesmod_redline2;
-		private Telnorel.EnhancedControls.CEnhancedButton __movingnotesmod_showbutton;
-		private Telnorel.EnhancedControls.CEnhancedPanel __movingnotesmod_panel1;
-		private Telnorel.EnhancedControls.CEnhancedImage __movingnotesmod_mainstaff;
-		private Telnorel.EnhancedControls.CEnhancedForm __movingnotesmod_scoreform;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_playername;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_qualscore;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_levellabel;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_hitslabel;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_missedlabel;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_scorelabel;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_noteslabel;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_aveskill;
-		private Telnorel.EnhancedControls.CEnhancedLabel __movingnotesmod_totalhits;
-		private hssNET.Speaker __movingnotesmod_speaker;
-		public CHtControls htControls;
 		/// <summary>
 		/// Game state is kept as strings and parsed with cul; the shown code reads an empty string
 		/// as 0.
 		/// </summary>
-		private string var__movingnotesmod_ongame;
-		private string var__movingnotesmod_qualifiedscore;
-		private string var__movingnotesmod_gametype;
-		private string var__movingnotesmod_noteleft;
-		private string var__movingnotesmod_nnamer;
-		private string var__movingnotesmod_lastnote;
-		private string var__movingnotesmod_rl1range;
-		private string var__movingnotesmod_rl2range;
-		private string var__movingnotesmod_noteimages;
-		private string var__movingnotesmod_userholder;
 		/// <summary>
 		/// cul fixes parsing and formatting of these numbers; fixX and fixY scale design units to
 		/// screen pixels.
 		/// </summary>
-		public static System.Globalization.CultureInfo cul;
-		public static double fixX;
 		public static double fixY;
+		public static double scaleY;
+		public bool autoScale;
 		/// <summary>
 		/// Toggles panel1 and showbutton so exactly one is visible. bool.ToString gives "True",
 		/// hence the lower-case compare.

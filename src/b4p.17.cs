@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using bList;
 using Microsoft.WindowsCE.Forms;
 
   namespace Telnorel

@@ -4,7 +4,6 @@ namespace Telnorel {
     using Microsoft.WindowsCE.Forms;
     using System.Windows.Forms;
     using ScrollBar;
-    using hssNETDevice;
 
     public partial class b4p {
 		/// <summary>

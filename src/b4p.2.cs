@@ -211,12 +211,12 @@ namespace Telnorel
 				tdRunning = Thread.CurrentThread;
 				b4pdir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
 				cPPC = "true";
-				// GetDirectoryName leaves the CodeBase prefix "file:\\" in place; its 6 characters
-				// are stripped here. cPPC becomes false only when that prefix is present and the
-				// platform is not WinCE.
-				if (b4pdir.StartsWith("file:\\"))
+				// GetDirectoryName leaves the CodeBase prefix "file:\\" (Windows) or "file:" (Mono)
+				// in place; it is stripped here. cPPC becomes false only when that prefix is present
+				// and the platform is not WinCE.
+				if (b4pdir.StartsWith("file:"))
 				{
-					b4pdir = b4pdir.Remove(0,6);
+					b4pdir = b4pdir.Remove(0, b4pdir.StartsWith("file:\\") ? 6 : 5);
 					if (Environment.OSVersion.Platform != PlatformID.WinCE)
 						cPPC = "false";
 				}

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.WindowsCE.Forms;
-using bList;
 namespace Telnorel {
 public partial class b4p{
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using bList;
 using Microsoft.WindowsCE.Forms;
 using System.Runtime.InteropServices;
 using Telnorel.EnhancedControls;

@@ -13,79 +13,51 @@ namespace Telnorel
     public partial class b4p
     {
         
-        private Other Other;
 		
 		/// <summary>
 		/// There is one sound for each key from n18 to n25. n26 has no sound in these handlers.
 		/// </summary>
-		private hssNET.Sound __movingnotesmod_sound18;
         
-        private hssNET.Sound __movingnotesmod_sound19;
         
-        private hssNET.Sound __movingnotesmod_sound20;
         
-        private hssNET.Sound __movingnotesmod_sound21;
         
-        private hssNET.Sound __movingnotesmod_sound22;
         
-        private hssNET.Sound __movingnotesmod_sound23;
         
-        private hssNET.Sound __movingnotesmod_sound24;
         
-        private hssNET.Sound __movingnotesmod_sound25;
         
         /// <summary>
         /// Keys n18 to n26 are held directly. Other keys are reached by name through htControls.
         /// </summary>
-        private CEnhancedButton __movingnotesmod_n18;
         
-        private CEnhancedButton __movingnotesmod_n19;
         
-        private CEnhancedButton __movingnotesmod_n20;
         
-        private CEnhancedButton __movingnotesmod_n21;
         
-        private CEnhancedButton __movingnotesmod_n22;
         
-        private CEnhancedButton __movingnotesmod_n23;
         
-        private CEnhancedButton __movingnotesmod_n24;
         
-        private CEnhancedButton __movingnotesmod_n25;
         
-        private CEnhancedButton __movingnotesmod_n26;
         
-        private hssNET.Speaker __movingnotesmod_speaker;
         
-        private hssNET.Channel1 __movingnotesmod_channel1;
         
         /// <summary>
         /// Controls are looked up by name with "_" followed by the lowercase FixRuntimeControlName
         /// result for this module. table1 is the exception and is fetched by the literal key
         /// "__movingnotesmod_table1".
         /// </summary>
-        public CHtControls htControls;
         
         //VARIABLE
-        private string var__movingnotesmod_notetype;
         
         //VARIABLE
-        private string var__movingnotesmod_freeplay;
         
         //VARIABLE
-        private string var__movingnotesmod_gametype;
         
         //VARIABLE
-        private string var__movingnotesmod_lastnote;
         
         //VARIABLE
-        private string var__movingnotesmod_rl1range;
         
         //VARIABLE
-        private string var__movingnotesmod_rl2range;
         
         //VARIABLE
-        private string var__movingnotesmod_clef;
         
         /// <summary>
         /// This culture is used for every number-to-text conversion and parse, so loop counters,

@@ -82,37 +82,37 @@ namespace Telnorel
 						if (
 							temp_var2 == ("w"))
 						{
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / this.fixY)) * this.fixY));
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixX);
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixY);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY)) * fixY));
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixX);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixY);
 							if (LCompareEqual(
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 5)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 5)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "w";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "w";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
@@ -122,36 +122,36 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 7)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 7)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "w";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "w";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "w";
 							}
@@ -161,44 +161,44 @@ namespace Telnorel
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#w";
 							}
 							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nType", (int)double.Parse(__movingnotesmod_navnote.Text, cul), "1");
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) + 1).ToString(cul));
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) + 1).ToString(cul));
 							var__movingnotesmod_placed = true;
 						}
 						else 
 							if (
 							temp_var2 == ("h"))
 						{
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / this.fixY)) * this.fixY));
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixX);
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixY);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY)) * fixY));
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixX);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixY);
 							if (LCompareEqual(
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 5)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 5)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "h";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "H";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#h";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#H";
 								}
@@ -208,36 +208,36 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 7)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 7)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "h";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "H";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#h";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#H";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "H";
 							}
@@ -247,44 +247,44 @@ namespace Telnorel
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#H";
 							}
 							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nType", (int)double.Parse(__movingnotesmod_navnote.Text, cul), "2");
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) + 1).ToString(cul));
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) + 1).ToString(cul));
 							var__movingnotesmod_placed = true;
 						}
 						else 
 							if (
 							temp_var2 == ("q"))
 						{
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / this.fixY)) * this.fixY));
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixX);
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixY);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY)) * fixY));
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixX);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixY);
 							if (LCompareEqual(
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 5)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 5)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "q";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "Q";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#q";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#Q";
 								}
@@ -294,36 +294,36 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 7)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 7)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "q";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "Q";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#q";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#Q";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "Q";
 							}
@@ -333,44 +333,44 @@ namespace Telnorel
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#Q";
 							}
 							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nType", (int)double.Parse(__movingnotesmod_navnote.Text, cul), "3");
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) + 1).ToString(cul));
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) + 1).ToString(cul));
 							var__movingnotesmod_placed = true;
 						}
 						else 
 							if (
 							temp_var2 == ("e"))
 						{
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / this.fixY)) * this.fixY));
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixX);
-							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) * this.fixY);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Top = (int)((((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY)) * fixY));
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Width = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixX);
+							((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Height = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) * fixY);
 							if (LCompareEqual(
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 5)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 5)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "e";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "E";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#e";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#E";
 								}
@@ -380,36 +380,36 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 1)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 1)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 7)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 7)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "e";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "E";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#e";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#E";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "E";
 							}
@@ -419,7 +419,7 @@ namespace Telnorel
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Text = "#E";
 							}
 							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nType", (int)double.Parse(__movingnotesmod_navnote.Text, cul), "4");
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) + 1).ToString(cul));
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nPitch", (int)double.Parse(__movingnotesmod_navnote.Text, cul), (double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) + 1).ToString(cul));
 							var__movingnotesmod_placed = true;
 						}
 						if (
@@ -435,7 +435,7 @@ namespace Telnorel
 					((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).dataTable.DefaultView[((int)(((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count - 1))].Delete();
 					((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).dataTable.AcceptChanges();
 					if (
-						System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true)) == ("")))).ToLower(this.cul).ToLower(this.cul) == "true")
+						System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true)) == ("")))).ToLower(cul).ToLower(cul) == "true")
 					{
 						var__movingnotesmod_tempcmp1 = (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true);
 						temp_var5 = ((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_tempcmp1, "movingnotesmod").ToLower(cul)]).propName;
@@ -444,7 +444,7 @@ namespace Telnorel
 						((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya1", (int)double.Parse(__movingnotesmod_navnote.Text, cul), "");
 					}
 					if (
-						System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true)) == ("")))).ToLower(this.cul).ToLower(this.cul) == "true")
+						System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true)) == ("")))).ToLower(cul).ToLower(cul) == "true")
 					{
 						var__movingnotesmod_tempcmp2 = (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true);
 						temp_var8 = ((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_tempcmp2, "movingnotesmod").ToLower(cul)]).propName;
@@ -456,7 +456,7 @@ namespace Telnorel
 						LCompareEqual(this.var__movingnotesmod_clef, "?"))
 					{
 						if (
-							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 3 ||
+							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 3 ||
 							LCompareEqual(var__movingnotesmod_notetop, "13") ||
 							LCompareEqual(var__movingnotesmod_notetop, "14") ||
 							LCompareEqual(var__movingnotesmod_notetop, "15"))
@@ -500,7 +500,7 @@ namespace Telnorel
 							if (
 								LCompareEqual(var__movingnotesmod_notetop, "11") ||
 								LCompareEqual(var__movingnotesmod_notetop, "12") ||
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 21)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 21)
 						{
 							__movingnotesmod_linectr1.Text = (double.Parse(__movingnotesmod_linectr1.Text, cul) + 1).ToString(cul);
 							var__movingnotesmod_loopind = __movingnotesmod_linectr1.Text;
@@ -543,7 +543,7 @@ namespace Telnorel
 							LCompareEqual(this.var__movingnotesmod_clef, "&"))
 					{
 						if (
-							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 3 ||
+							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 3 ||
 							LCompareEqual(var__movingnotesmod_notetop, "13") ||
 							LCompareEqual(var__movingnotesmod_notetop, "14") ||
 							LCompareEqual(var__movingnotesmod_notetop, "15"))
@@ -571,7 +571,7 @@ namespace Telnorel
 							if (
 								LCompareEqual(var__movingnotesmod_notetop, "11") ||
 								LCompareEqual(var__movingnotesmod_notetop, "12") ||
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 21)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 21)
 						{
 							__movingnotesmod_linectr1.Text = (double.Parse(__movingnotesmod_linectr1.Text, cul) + 1).ToString(cul);
 							var__movingnotesmod_loopind = __movingnotesmod_linectr1.Text;
@@ -605,14 +605,14 @@ namespace Telnorel
 					else
 					{
 						var__movingnotesmod_loopind2 = (((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count - 2).ToString(cul);
-						var__movingnotesmod_beattemp = (((double)(((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse((var__movingnotesmod_loopind2 == "") ? "0" : var__movingnotesmod_loopind2, this.cul), true), "movingnotesmod").ToLower(cul)]).Left / fixX)) + 25).ToString(cul);
+						var__movingnotesmod_beattemp = (((double)(((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse((var__movingnotesmod_loopind2 == "") ? "0" : var__movingnotesmod_loopind2, cul), true), "movingnotesmod").ToLower(cul)]).Left / fixX)) + 25).ToString(cul);
 					}
-					var__movingnotesmod_lineth = (double.Parse((this.var__movingnotesmod_fwidth == "") ? "0" : this.var__movingnotesmod_fwidth, this.cul) - 40).ToString(cul);
+					var__movingnotesmod_lineth = (double.Parse((this.var__movingnotesmod_fwidth == "") ? "0" : this.var__movingnotesmod_fwidth, cul) - 40).ToString(cul);
 					var__movingnotesmod_loopind3 = __movingnotesmod_notectrl1.Text;
 					var__movingnotesmod_adjust2 = var__movingnotesmod_beattemp;
 					var__movingnotesmod_tempcont2 = __movingnotesmod_notename.Text;
 					var__movingnotesmod_placed = false;
-					temp_var26 = (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nType", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), true);
+					temp_var26 = (string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nType", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), true);
 					while (true)
 					{
 						if (
@@ -621,10 +621,10 @@ namespace Telnorel
 							temp_var27 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var28 = new CEnhancedImageButton(this);
 							temp_var28.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var28.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var28.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var28.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var28.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var28.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var28.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var28.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var28.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var28.Text = "w";
 							temp_var28.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var28.ForeColor = Color.Black;
@@ -638,21 +638,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "w";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
@@ -662,27 +662,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "w";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "w";
 							}
@@ -700,10 +700,10 @@ namespace Telnorel
 							temp_var29 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var30 = new CEnhancedImageButton(this);
 							temp_var30.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var30.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var30.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var30.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var30.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var30.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var30.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var30.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var30.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var30.Text = "h";
 							temp_var30.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var30.ForeColor = Color.Black;
@@ -717,21 +717,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "H";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#h";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#H";
 								}
@@ -741,27 +741,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "H";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#h";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#H";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "H";
 							}
@@ -779,10 +779,10 @@ namespace Telnorel
 							temp_var31 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var32 = new CEnhancedImageButton(this);
 							temp_var32.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var32.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var32.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var32.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var32.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var32.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var32.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var32.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var32.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var32.Text = "q";
 							temp_var32.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var32.ForeColor = Color.Black;
@@ -796,21 +796,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "Q";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#q";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#Q";
 								}
@@ -820,27 +820,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "Q";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#q";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#Q";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "Q";
 							}
@@ -858,10 +858,10 @@ namespace Telnorel
 							temp_var33 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var34 = new CEnhancedImageButton(this);
 							temp_var34.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var34.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var34.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var34.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var34.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var34.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var34.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var34.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var34.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var34.Text = "e";
 							temp_var34.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var34.ForeColor = Color.Black;
@@ -875,21 +875,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "E";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#e";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#E";
 								}
@@ -899,27 +899,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "E";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#e";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#E";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "E";
 							}
@@ -937,10 +937,10 @@ namespace Telnorel
 							temp_var35 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var36 = new CEnhancedImageButton(this);
 							temp_var36.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var36.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var36.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var36.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var36.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var36.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var36.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var36.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var36.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_wholenotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var36.Text = "w.";
 							temp_var36.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var36.ForeColor = Color.Black;
@@ -954,21 +954,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "w.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w.";
 								}
@@ -978,27 +978,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "w.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#w.";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "w.";
 							}
@@ -1016,10 +1016,10 @@ namespace Telnorel
 							temp_var37 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var38 = new CEnhancedImageButton(this);
 							temp_var38.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var38.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var38.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var38.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var38.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var38.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var38.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var38.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var38.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_halfnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var38.Text = "h.";
 							temp_var38.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var38.ForeColor = Color.Black;
@@ -1033,21 +1033,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "H.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#h.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#H.";
 								}
@@ -1057,27 +1057,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "H.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#h.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#H.";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "H.";
 							}
@@ -1095,10 +1095,10 @@ namespace Telnorel
 							temp_var39 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var40 = new CEnhancedImageButton(this);
 							temp_var40.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var40.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var40.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var40.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var40.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var40.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var40.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var40.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var40.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_quarternotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var40.Text = "q.";
 							temp_var40.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var40.ForeColor = Color.Black;
@@ -1112,21 +1112,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "Q.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#q.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#Q.";
 								}
@@ -1136,27 +1136,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "Q.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#q.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#Q.";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "Q.";
 							}
@@ -1174,10 +1174,10 @@ namespace Telnorel
 							temp_var41 = Other.FixRuntimeControlName("gameForm", "movingnotesmod").ToLower(cul);
 							temp_var42 = new CEnhancedImageButton(this);
 							temp_var42.name = "_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul);
-							temp_var42.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, this.cul);
-							temp_var42.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
-							temp_var42.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
-							temp_var42.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul), false);
+							temp_var42.Left = (int)double.Parse((var__movingnotesmod_adjust2 == "") ? "0" : var__movingnotesmod_adjust2, cul);
+							temp_var42.Top = (int)((double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("top", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false) + (double)(__movingnotesmod_mainstaff.Top / fixY));
+							temp_var42.Width = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("width", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
+							temp_var42.Height = (int)(double)((CEnhancedTable)this.htControls["__movingnotesmod_eightnotetable"]).GetCell("height", (int)double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul), false);
 							temp_var42.Text = "e.";
 							temp_var42.BackColor = Color.FromArgb(212, 208, 200);
 							temp_var42.ForeColor = Color.Black;
@@ -1191,21 +1191,21 @@ namespace Telnorel
 								this.var__movingnotesmod_clef, "&"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 6)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 6)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "E.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#e.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 18)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 18)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#E.";
 								}
@@ -1215,27 +1215,27 @@ namespace Telnorel
 									LCompareEqual(this.var__movingnotesmod_clef, "?"))
 							{
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 8)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 8)
 								{
 									if (
-										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 12)
+										double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 12)
 									{
 										((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "E.";
 									}
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 13)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 13)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#e.";
 								}
 								if (
-									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 19)
+									double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 19)
 								{
 									((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "#E.";
 								}
 							}
 							if (
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 23)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 23)
 							{
 								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Text = "E.";
 							}
@@ -1256,14 +1256,14 @@ namespace Telnorel
 						temp_var26 = ("0");
 					}
 					((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).ForeColor = Color.FromArgb(0, 0, 255);
-					((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nNumber", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_tempcont2);
+					((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nNumber", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_tempcont2);
 					((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).BringToFront();
 					__movingnotesmod_formlib1.SetFontStyle((Control)CEnhancedObject.GetControlStringOrRef("movingnotesmod", "nota" + var__movingnotesmod_tempcont2), false, false, false, false);
 					if (
 						LCompareEqual(this.var__movingnotesmod_clef, "?"))
 					{
 						if (
-							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 3 ||
+							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 3 ||
 							LCompareEqual(var__movingnotesmod_notetop, "13") ||
 							LCompareEqual(var__movingnotesmod_notetop, "14") ||
 							LCompareEqual(var__movingnotesmod_notetop, "15"))
@@ -1300,14 +1300,14 @@ namespace Telnorel
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BringToFront();
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(0, 130, 0);
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(0, 130, 0);
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_loopind);
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_loopind);
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_loopind);
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_loopind);
 						}
 						else 
 							if (
 								LCompareEqual(var__movingnotesmod_notetop, "11") ||
 								LCompareEqual(var__movingnotesmod_notetop, "12") ||
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 21)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 21)
 						{
 							__movingnotesmod_linectr1.Text = (double.Parse(__movingnotesmod_linectr1.Text, cul) + 1).ToString(cul);
 							var__movingnotesmod_loopind = __movingnotesmod_linectr1.Text;
@@ -1341,8 +1341,8 @@ namespace Telnorel
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BringToFront();
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(0, 130, 0);
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(0, 130, 0);
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_loopind);
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_loopind);
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_loopind);
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_loopind);
 						}
 					}
 					else 
@@ -1350,7 +1350,7 @@ namespace Telnorel
 							LCompareEqual(this.var__movingnotesmod_clef, "&"))
 					{
 						if (
-							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) <= 3 ||
+							double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) <= 3 ||
 							LCompareEqual(var__movingnotesmod_notetop, "13") ||
 							LCompareEqual(var__movingnotesmod_notetop, "14") ||
 							LCompareEqual(var__movingnotesmod_notetop, "15"))
@@ -1372,13 +1372,13 @@ namespace Telnorel
 							temp_var55.AddEvents();
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BringToFront();
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(0, 130, 0);
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_loopind);
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_loopind);
 						}
 						else 
 							if (
 								LCompareEqual(var__movingnotesmod_notetop, "11") ||
 								LCompareEqual(var__movingnotesmod_notetop, "12") ||
-								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, this.cul) >= 21)
+								double.Parse((var__movingnotesmod_notetop == "") ? "0" : var__movingnotesmod_notetop, cul) >= 21)
 						{
 							__movingnotesmod_linectr1.Text = (double.Parse(__movingnotesmod_linectr1.Text, cul) + 1).ToString(cul);
 							var__movingnotesmod_loopind = __movingnotesmod_linectr1.Text;
@@ -1397,43 +1397,43 @@ namespace Telnorel
 							temp_var57.AddEvents();
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BringToFront();
 							((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_loopind, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(0, 130, 0);
-							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, this.cul), var__movingnotesmod_loopind);
+							((CEnhancedTable)this.htControls[("__movingnotesmod_composertable")]).SetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind3 == "") ? "0" : var__movingnotesmod_loopind3, cul), var__movingnotesmod_loopind);
 						}
 					}
 					if (
 						LCompareEqual(this.var__movingnotesmod_loadnote, "false"))
 					{
 						if (
-							((double)(((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Left / fixX)) >= double.Parse((var__movingnotesmod_lineth == "") ? "0" : var__movingnotesmod_lineth, this.cul))
+							((double)(((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont2, "movingnotesmod").ToLower(cul)]).Left / fixX)) >= double.Parse((var__movingnotesmod_lineth == "") ? "0" : var__movingnotesmod_lineth, cul))
 						{
 							var__movingnotesmod_loopind = "0";
 							temp_var43 = ((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count - 1;
-							temp_var45 = double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, this.cul);
+							temp_var45 = double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, cul);
 							while (temp_var45 <= temp_var43)
 							{
-								var__movingnotesmod_tempcont = ((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, this.cul), true));
-								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont, "movingnotesmod").ToLower(cul)]).Left = (int)((((double)(((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont, "movingnotesmod").ToLower(cul)]).Left / fixX)) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, this.cul)) * fixX);
+								var__movingnotesmod_tempcont = ((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, cul), true));
+								((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont, "movingnotesmod").ToLower(cul)]).Left = (int)((((double)(((CEnhancedImageButton)this.htControls["_" + Other.FixRuntimeControlName("nota" + var__movingnotesmod_tempcont, "movingnotesmod").ToLower(cul)]).Left / fixX)) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, cul)) * fixX);
 								if (
-									System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, this.cul), true)) == ("")))).ToLower(this.cul).ToLower(this.cul) == "true")
+									System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, cul), true)) == ("")))).ToLower(cul).ToLower(cul) == "true")
 								{
-									var__movingnotesmod_tempcmp1 = ((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, this.cul), true));
-									((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_tempcmp1, "movingnotesmod").ToLower(cul)]).Left = (int)((((double)(((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_tempcmp1, "movingnotesmod").ToLower(cul)]).Left / fixX)) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, this.cul)) * fixX);
+									var__movingnotesmod_tempcmp1 = ((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, cul), true));
+									((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_tempcmp1, "movingnotesmod").ToLower(cul)]).Left = (int)((((double)(((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("1linya" + var__movingnotesmod_tempcmp1, "movingnotesmod").ToLower(cul)]).Left / fixX)) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, cul)) * fixX);
 								}
 								if (
-									System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, this.cul), true)) == ("")))).ToLower(this.cul).ToLower(this.cul) == "true")
+									System.Convert.ToString((!(((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, cul), true)) == ("")))).ToLower(cul).ToLower(cul) == "true")
 								{
-									var__movingnotesmod_tempcmp2 = ((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, this.cul), true));
-									((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_tempcmp2, "movingnotesmod").ToLower(cul)]).Left = (int)((((double)(((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_tempcmp2, "movingnotesmod").ToLower(cul)]).Left / fixX)) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, this.cul)) * fixX);
+									var__movingnotesmod_tempcmp2 = ((string)((CEnhancedTable)this.htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)double.Parse((var__movingnotesmod_loopind == "") ? "0" : var__movingnotesmod_loopind, cul), true));
+									((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_tempcmp2, "movingnotesmod").ToLower(cul)]).Left = (int)((((double)(((CEnhancedImage)this.htControls["_" + Other.FixRuntimeControlName("2linya" + var__movingnotesmod_tempcmp2, "movingnotesmod").ToLower(cul)]).Left / fixX)) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, cul)) * fixX);
 								}
 								temp_var45 = temp_var45 + 1;
 								var__movingnotesmod_loopind = temp_var45.ToString(cul);
 							}
-							__movingnotesmod_notectrl2.Text = (double.Parse(__movingnotesmod_notectrl2.Text, cul) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, this.cul)).ToString(cul);
+							__movingnotesmod_notectrl2.Text = (double.Parse(__movingnotesmod_notectrl2.Text, cul) - double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, cul)).ToString(cul);
 						}
 					}
 					__movingnotesmod_notectrl1.Text = (double.Parse(__movingnotesmod_notectrl1.Text, cul) + 1).ToString(cul);
 					__movingnotesmod_notename.Text = (double.Parse(__movingnotesmod_notename.Text, cul) + 1).ToString(cul);
-					__movingnotesmod_notectrl2.Text = (double.Parse(__movingnotesmod_notectrl2.Text, cul) + double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, this.cul)).ToString(cul);
+					__movingnotesmod_notectrl2.Text = (double.Parse(__movingnotesmod_notectrl2.Text, cul) + double.Parse((var__movingnotesmod_adjust == "") ? "0" : var__movingnotesmod_adjust, cul)).ToString(cul);
 					__movingnotesmod_navnote.Text = (double.Parse(__movingnotesmod_navnote.Text, cul) + 1).ToString(cul);
 				}
 				__movingnotesmod_panel18.Top = (int)((((double)(__movingnotesmod_panel8.Top / fixY)) * fixY));

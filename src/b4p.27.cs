@@ -2,12 +2,8 @@ using System;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Telnorel.CustomTypes;
 using Telnorel.EnhancedControls;
 using Microsoft.WindowsCE.Forms;
-using bList;
-using hssNETDevice;
-using FMODDevice;
 
 namespace Telnorel
 {

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Microsoft.WindowsCE.Forms;
 
 using Telnorel.EnhancedControls;
-using Telnorel.EnhancedMath;
 
 namespace Telnorel
 {

@@ -4,13 +4,7 @@ using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Resources;
-using Telnorel.Sqlite;
-using Telnorel.Sound;
-using Telnorel.Math;
 using Telnorel.EnhancedControls;
-using Telnorel.PriceBase;
-using Telnorel.CFile;
-using Telnorel.Data;
 #pragma warning disable 0109
 #pragma warning disable 0169
 #pragma warning disable 0219

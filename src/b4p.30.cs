@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using bList;
-using FMODDevice;
 using hssNET;
 using Telnorel.EnhancedControls;
 

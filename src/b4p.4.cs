@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing.Imaging;
-using Telnorel.EnhancedControl;
-using bList;
 using Telnorel.EnhancedControls;
 using System.Security.Cryptography;
 using System.IO.Ports;

@@ -8,17 +8,13 @@ using Microsoft.WindowsCE.Forms;
 using ImageLib;
 using Telnorel;
 using Telnorel.EnhancedControls;
-using Telnorel.MainLibrary;
-using Telnorel.Time;
-using Telnorel.HSS;
-using Telnorel.AudioLib;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 
 namespace Telnorel
 {
-	public class b4p
+	public partial class b4p
 	{
 		/// <summary>
 		/// This builds the game screen in order: data tables, loader and progress bar, staff
