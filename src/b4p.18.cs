@@ -264,11 +264,16 @@ namespace Telnorel
             }
         }
 
-        private string __movingnotesmod_mainstaffsettings()
+        // d is how far, in design units, the staff has moved: the notes and ledger lines that
+        // sit on it move with it.
+        private string __movingnotesmod_mainstaffrefresh(string d)
         {
             try
             {
                 WinForms.Control mainStaff = (WinForms.Control)__movingnotesmod_mainstaff;
+                foreach (System.Collections.DictionaryEntry entry in new System.Collections.Hashtable(htControls))
+                    if (System.Text.RegularExpressions.Regex.IsMatch((string)entry.Key, "^__movingnotesmod_(nota|1linya|2linya|note|line|line2|lyric)[0-9]+$"))
+                        ((WinForms.Control)entry.Value).Top += (int)(double.Parse(d, cul) * fixY);
                 if (LCompareEqual(var__movingnotesmod_clef, "&"))
                 {
                     if (LCompareEqual(var__movingnotesmod_setup, "Violin"))
@@ -367,7 +372,7 @@ namespace Telnorel
             }
             catch (System.Exception ex)
             {
-                ShowError(ex, "_movingnotesmod_mainstaffsettings");
+                ShowError(ex, "_movingnotesmod_mainstaffrefresh");
                 return "";
             }
         }

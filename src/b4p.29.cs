@@ -822,6 +822,35 @@ return "";
 }
 }
 
+//---Sub _movingnotesmod_violinfontcolor
+private string __movingnotesmod_violinfontcolor()
+{
+// Restores the default colour of the violin and viola buttons, as letcolors does for the letter
+// buttons: violinn1 to violinn26 and violan1 to violan28 become opaque black.
+string sVar;
+try
+{
+sVar="1";
+while(double.Parse(sVar, cul)<=26)
+{
+((Control)htControls[("_"+Other.FixRuntimeControlName("violinn"+sVar,"movingnotesmod")).ToLower(cul)]).ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff000000)));
+sVar=(double.Parse(sVar, cul)+1).ToString(cul);
+}
+sVar="1";
+while(double.Parse(sVar, cul)<=28)
+{
+((Control)htControls[("_"+Other.FixRuntimeControlName("violan"+sVar,"movingnotesmod")).ToLower(cul)]).ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff000000)));
+sVar=(double.Parse(sVar, cul)+1).ToString(cul);
+}
+return "";
+}
+ catch (System.Exception exc)
+{
+ShowError(exc,"_movingnotesmod_violinfontcolor");
+return "";
+};
+}
+
 //---Sub _movingnotesmod_letcolors
 private string __movingnotesmod_letcolors()
 {

@@ -113,11 +113,11 @@ namespace Telnorel
 				__usermodule_table1.AddCol(typeof(string), "skill", (int)((((double)(1)) * fixX)), false);
 				__usermodule_table1.AddCol(typeof(string), "date", (int)((((double)(1)) * fixX)), false);
 				__usermodule_table1.AddCol(typeof(string), "level", (int)((((double)(1)) * fixX)), false);
-				__usermodule_table1.AddCol(typeof(string), "id", (int)((((double)(1)) * fixX)), false);
+				__usermodule_table1.AddCol(typeof(double), "id", (int)((((double)(1)) * fixX)), false);
 				// Reads mNUsersData.csv, split on commas, into the columns added above.
 				__usermodule_table1.LoadCSV("mNUsersData.csv", (char)(",")[0], bool.Parse("true".ToLower(cul)), bool.Parse("true".ToLower(cul)));
-				// Every column is a string, so this sort compares text rather than numbers: "9"
-				// ranks above "10".
+				// Every column but id is a string, so this sort compares text rather than numbers:
+				// "9" ranks above "10". id is a number so that its sort finds the highest id.
 				__usermodule_table1.dataTable.DefaultView.Sort = "skill DESC";
 				// Same column names as table1, with display widths in design units.
 				__usermodule_table2.AddCol(typeof(string), "name", (int)((((double)(80)) * fixX)), false);

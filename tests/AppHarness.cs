@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telnorel;
+using Telnorel.EnhancedControls;
+
+namespace Telnorel.Tests
+{
+	/// <summary>
+	/// Starts the program as its Main does, on a thread of its own with its message loop, and
+	/// lets a test act on its controls from that thread. Message boxes are answered from the
+	/// queue Answers ("Yes", "No", "OK" by default) and their texts kept in Messages.
+	/// </summary>
+	public sealed class App : IDisposable
+	{
+		public b4p Program;
+		public readonly List<string> Messages = new List<string>();
+		public readonly Queue<string> Answers = new Queue<string>();
+		private Thread ui;
+		private Control invoker;
+
+		public static App Start()
+		{
+			App app = new App();
+			ManualResetEvent ready = new ManualResetEvent(false);
+			app.ui = new Thread(() =>
+			{
+				Application.Idle += (s, e) =>
+				{
+					app.AnswerMessageBoxes();
+					if (app.Program == null)
+						app.Program = (b4p)Thread.GetData(Thread.GetNamedDataSlot("b4p"));
+					if (app.invoker == null && app.Program != null && app.Program.shownForm != null && app.Program.shownForm.IsHandleCreated)
+					{
+						app.invoker = app.Program.shownForm;
+						ready.Set();
+					}
+				};
+				new b4p(new string[0]);
+			});
+			app.ui.SetApartmentState(ApartmentState.STA);
+			app.ui.IsBackground = true;
+			app.ui.Start();
+			if (!ready.WaitOne(TimeSpan.FromSeconds(60)))
+				throw new TimeoutException("the program did not start");
+			return app;
+		}
+
+		/// <summary>Runs f on the program's thread.</summary>
+		public T Do<T>(Func<b4p, T> f)
+		{
+			return (T)invoker.Invoke(f, Program);
+		}
+
+		public void Do(Action<b4p> f)
+		{
+			invoker.Invoke(f, Program);
+		}
+
+		public object Field(string name)
+		{
+			return typeof(b4p).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Program);
+		}
+
+		public Control Ctl(string key)
+		{
+			return Do(p => (Control)p.htControls[key]);
+		}
+
+		/// <summary>Clicks the control registered under key, as a user's tap does.</summary>
+		public void Click(string key)
+		{
+			Do(p => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p.htControls[key], new object[] { EventArgs.Empty }));
+		}
+
+		public string Call(string sub, params object[] args)
+		{
+			return Do(p => (string)typeof(b4p).GetMethod(sub, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, args));
+		}
+
+		/// <summary>Lets the program's timers and queued work run for the given time.</summary>
+		public void Wait(int ms)
+		{
+			Thread.Sleep(ms);
+			Do(p => Application.DoEvents());
+		}
+
+		private void AnswerMessageBoxes()
+		{
+			foreach (Form f in new List<Form>(EnumerateForms()))
+			{
+				if (f is CEnhancedForm || !f.Visible)
+					continue;
+				string text = f.Text;
+				foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+					if (fi.FieldType == typeof(string))
+						text += "\n" + fi.GetValue(f);
+				Messages.Add(text);
+				string answer = Answers.Count > 0 ? Answers.Dequeue() : null;
+				Button chosen = null;
+				foreach (Control c in f.Controls)
+					if (c is Button && (chosen == null || c.Text.Replace("&", "") == answer))
+						chosen = (Button)c;
+				if (chosen != null)
+					chosen.PerformClick();
+				else
+					f.Close();
+			}
+		}
+
+		private static IEnumerable<Form> EnumerateForms()
+		{
+			foreach (Form f in Application.OpenForms)
+				yield return f;
+		}
+
+		public void Dispose()
+		{
+			try
+			{
+				Do(p => { p.CloseProgram(); Application.ExitThread(); });
+			}
+			catch (Exception) { }
+			ui.Join(10000);
+		}
+	}
+}
