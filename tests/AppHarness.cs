@@ -6,6 +6,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Telnorel;
 using Telnorel.EnhancedControls;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Telnorel.Tests
 {
