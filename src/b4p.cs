@@ -217,6 +217,8 @@ private EnhancedControls.CEnhancedImageButton __usermodule_gamechooserbutton = n
     private EnhancedControls.CEnhancedLabel __movingnotesmod_label17 = new   EnhancedControls.CEnhancedLabel();
     private EnhancedControls.CEnhancedLabel __movingnotesmod_label14 = new   EnhancedControls.CEnhancedLabel();
     private EnhancedControls.CEnhancedLabel __movingnotesmod_label13 = new   EnhancedControls.CEnhancedLabel();
+    private EnhancedControls.CEnhancedButton __movingnotesmod_downloadtheme = new   EnhancedControls.CEnhancedButton();
+    private EnhancedControls.CEnhancedButton __movingnotesmod_downloadedapply = new   EnhancedControls.CEnhancedButton();
     private EnhancedControls.CEnhancedImage __movingnotesmod_image6 = new   EnhancedControls.CEnhancedImage();
     private   EnhancedControls.CEnhancedForm __movingnotesmod_mnlevchooser = new   EnhancedControls.CEnhancedForm();
     private EnhancedControls.CEnhancedPanel __movingnotesmod_panel12 = new   EnhancedControls.CEnhancedPanel();
@@ -376,6 +378,9 @@ private EnhancedControls.CEnhancedImageButton __usermodule_gamechooserbutton = n
     private EnhancedControls.CEnhancedImageButton __movingnotesmod_violinn5 =   new EnhancedControls.CEnhancedImageButton();
     private EnhancedControls.CEnhancedImageButton __movingnotesmod_violinn2 =   new EnhancedControls.CEnhancedImageButton();
     private EnhancedControls.CEnhancedImageButton __movingnotesmod_violinn7 =   new EnhancedControls.CEnhancedImageButton();
+    private EnhancedControls.CEnhancedImageButton __movingnotesmod_violinn24 =   new EnhancedControls.CEnhancedImageButton();
+    private EnhancedControls.CEnhancedImageButton __movingnotesmod_violinn25 =   new EnhancedControls.CEnhancedImageButton();
+    private EnhancedControls.CEnhancedImageButton __movingnotesmod_violinn26 =   new EnhancedControls.CEnhancedImageButton();
     private EnhancedControls.CEnhancedPanel __movingnotesmod_panel14 = new   EnhancedControls.CEnhancedPanel();
     /// <summary>
     /// let12 down to let1 are declared in descending order, twelve in all.
@@ -460,6 +465,8 @@ private EnhancedControls.CEnhancedImageButton __usermodule_gamechooserbutton = n
     private EnhancedControls.CEnhancedButton __movingnotesmod_staffsettingsdefault =   new EnhancedControls.CEnhancedButton();
     private EnhancedControls.CEnhancedButton __movingnotesmod_staffsettingsdone =   new EnhancedControls.CEnhancedButton();
     private EnhancedControls.CEnhancedLabel __movingnotesmod_label11 = new   EnhancedControls.CEnhancedLabel();
+    private EnhancedControls.CEnhancedCheckBox __movingnotesmod_staffcheckbox1 = new   EnhancedControls.CEnhancedCheckBox();
+    private EnhancedControls.CEnhancedCheckBox __movingnotesmod_staffcheckbox2 = new   EnhancedControls.CEnhancedCheckBox();
     private EnhancedControls.CEnhancedPanel __movingnotesmod_panel3 = new   EnhancedControls.CEnhancedPanel();
     private EnhancedControls.CEnhancedButton __movingnotesmod_theme2button =   new EnhancedControls.CEnhancedButton();
     private EnhancedControls.CEnhancedLabel __movingnotesmod_label8 = new   EnhancedControls.CEnhancedLabel();
