@@ -51,6 +51,7 @@ namespace bControls
         public void AddFromString(string text, string imagePath, int argb1, int argb2)
         {
             Image picture = null;
+            imagePath = imagePath.Replace('\\', Path.DirectorySeparatorChar);
             if (File.Exists(imagePath))
                 using (Image file = Image.FromFile(imagePath))
                     picture = new System.Drawing.Bitmap(file);
