@@ -26,8 +26,8 @@ if((!LCompareEqual(var__movingnotesmod_gametype,"composer")).ToString(cul).ToLow
 _deltot = ((double)(0)).ToString(cul);
 // The restore has to run before any sharpening. No case ever lowers a pitch, so a note raised
 // under a key with more sharps would stay raised after switching to a key with fewer. This loop
-// rewrites both nType and nPitch for rows 0 through Count-1, and an empty table skips it entirely.
-for(;!(((((CEnhancedTable)htControls["__movingnotesmod_table1"]).dataTable.DefaultView.Count-1)>=(_deltot==""?0:double.Parse(_deltot,cul)))==false);_deltot=((_deltot==""?0:double.Parse(_deltot,cul))+1).ToString(cul)) {
+// rewrites nType and nPitch for each row of the backup, which only the songs game loads.
+for(;!(((__movingnotesmod_backuptable.dataTable.DefaultView.Count-1)>=(_deltot==""?0:double.Parse(_deltot,cul)))==false);_deltot=((_deltot==""?0:double.Parse(_deltot,cul))+1).ToString(cul)) {
 ((CEnhancedTable)htControls["__movingnotesmod_table1"]).SetCell("nType", (int)(_deltot==""?0:double.Parse(_deltot,cul)) ,((string)(__movingnotesmod_backuptable.GetCell("nType", (int)(_deltot==""?0:double.Parse(_deltot,cul)), true))));
 ((CEnhancedTable)htControls["__movingnotesmod_table1"]).SetCell("nPitch", (int)(_deltot==""?0:double.Parse(_deltot,cul)) ,((string)(__movingnotesmod_backuptable.GetCell("nPitch", (int)(_deltot==""?0:double.Parse(_deltot,cul)), true))));
 }
@@ -35,10 +35,10 @@ for(;!(((((CEnhancedTable)htControls["__movingnotesmod_table1"]).dataTable.Defau
 // at the first row, which the restore loop has just rewritten.
 _deltot = ((double)(0)).ToString(cul);
 _i = ((double)(0)).ToString(cul);
-// This loop ends when _i, compared as text, equals Count-1, so _i only counts passes. The row
+// This loop ends when _i, compared as text, equals Count, so _i only counts passes. The row
 // actually read and written inside the body is _deltot, which is advanced at the bottom of the
 // body.
-for(;!(LCompareEqual(_i,((double)(((CEnhancedTable)htControls["__movingnotesmod_table1"]).dataTable.DefaultView.Count-1)).ToString(cul))==true);_i=((_i==""?0:double.Parse(_i,cul))+1).ToString(cul)) {
+for(;!(LCompareEqual(_i,((double)(((CEnhancedTable)htControls["__movingnotesmod_table1"]).dataTable.DefaultView.Count)).ToString(cul))==true);_i=((_i==""?0:double.Parse(_i,cul))+1).ToString(cul)) {
 bool @_return = false;
 // The key signature is a string from "1" to "6". Each higher key keeps every remap of the key
 // below it, adds more, and shows one more sharp. Worked example: key "4" shows sharp1 to sharp3
