@@ -25,13 +25,21 @@ namespace Telnorel.Tests
 		private Thread ui;
 		private Control invoker;
 
+		private static string players;
+
+		/// <summary>Starts the program with the players file it ships with.</summary>
 		public static App Start()
 		{
+			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mNUsersData.csv");
+			players = players ?? File.ReadAllText(file);
+			File.WriteAllText(file, players);
 			App app = new App();
 			ManualResetEvent ready = new ManualResetEvent(false);
 			app.ui = new Thread(() =>
 			{
-				Application.Idle += (s, e) =>
+				// A timer's ticks come inside modal message boxes' loops too.
+				var timer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+				timer.Tick += (s, e) =>
 				{
 					app.AnswerMessageBoxes();
 					if (app.Program == null)
@@ -76,7 +84,17 @@ namespace Telnorel.Tests
 		/// <summary>Clicks the control registered under key, as a user's tap does.</summary>
 		public void Click(string key)
 		{
-			Do(p => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p.htControls[key], new object[] { EventArgs.Empty }));
+			Raise(key, "OnClick", EventArgs.Empty);
+		}
+
+		public void Key(string key, char c)
+		{
+			Raise(key, "OnKeyPress", new KeyPressEventArgs(c));
+		}
+
+		public void Raise(string key, string method, EventArgs e)
+		{
+			Do(p => typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p.htControls[key], new object[] { e }));
 		}
 
 		public string Call(string sub, params object[] args)
@@ -118,6 +136,12 @@ namespace Telnorel.Tests
 		{
 			foreach (Form f in Application.OpenForms)
 				yield return f;
+		}
+
+		/// <summary>True once the program's message loop has ended.</summary>
+		public bool Ended(int ms)
+		{
+			return ui.Join(ms);
 		}
 
 		public void Dispose()
