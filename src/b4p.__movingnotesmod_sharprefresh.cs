@@ -7,7 +7,7 @@ public partial class b4p {
 
 /// <summary>
 /// Sets which of the five sharp symbols are visible for the current key signature. Outside composer
-/// mode it also restores every note row of table1 from the backup, then raises the nPitch of each
+/// mode it also restores the note rows of table1 the backup holds, then raises the nPitch of each
 /// matching row to its sharpened position. It always returns "". Any exception is passed to
 /// ShowError with this sub's name and ends the refresh, leaving the rows processed so far already
 /// changed.
