@@ -144,11 +144,12 @@ namespace Telnorel.Tests
 			return ui.Join(ms);
 		}
 
+		/// <summary>Ends the program as its exit button does: the main form closes.</summary>
 		public void Dispose()
 		{
 			try
 			{
-				Do(p => { p.CloseProgram(); Application.ExitThread(); });
+				Do(p => p.mainForm.Close());
 			}
 			catch (Exception) { }
 			ui.Join(10000);
