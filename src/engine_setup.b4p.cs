@@ -97,6 +97,8 @@ if(LCompareEqual( ( var__movingnotesmod_gametype ), ( "songs" ))){
 // here and the exception ends in the catch block.
 var__movingnotesmod_keysignature = ((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("settings",(int)(4),bool.Parse((true).ToString(cul))));
 ((System.Windows.Forms.ListControl)__movingnotesmod_combobox1).SelectedIndex=(int)((double)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("settings",(int)(4),bool.Parse((false).ToString(cul)))-1);
+// The box raises no selection change when the song keeps the last key, so the key is applied here too.
+__movingnotesmod_sharprefresh();
 }
 String _movingnotesmod_contparadd3=(Other.FixRuntimeControlName("gameForm","movingnotesmod")).ToLower(cul);
 CEnhancedTable _movingnotesmod_wholenotetable=new CEnhancedTable(this,"_"+Other.FixRuntimeControlName("WholeNoteTable","movingnotesmod").ToLower(cul));
