@@ -1,0 +1,262 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telnorel.EnhancedControls;
+using Xunit;
+
+namespace Telnorel.Tests
+{
+	/// <summary>Steps of a game as a player takes them, shared by the moving-notes and songs tests.</summary>
+	static class Game
+	{
+		public static string Var(this App app, string name)
+		{
+			return (string)app.Field("var__movingnotesmod_" + name);
+		}
+
+		public static string Text(this App app, string key)
+		{
+			return app.Do(p => ((Control)p.htControls[key]).Text);
+		}
+
+		public static void Type(this App app, string key, string text)
+		{
+			app.Do(p => ((Control)p.htControls[key]).Text = text);
+		}
+
+		public static Control Note(this App app, string n)
+		{
+			return app.Ctl("__movingnotesmod_note" + n);
+		}
+
+		/// <summary>A new player (level 1) who has reached the game chooser.</summary>
+		public static App NewPlayer(string name)
+		{
+			App app = App.Start();
+			app.Type("__usermodule_textbox1", name);
+			app.Click("__usermodule_newgamebutton");
+			return app;
+		}
+
+		public static void Choose(this App app, string gameType)
+		{
+			app.Type("__usermodule_label4", gameType);
+			app.Click("__usermodule_gamechooserbutton");
+		}
+
+		/// <summary>Taps row index of the level list.</summary>
+		public static void TapLevel(this App app, int index)
+		{
+			app.Do(p =>
+			{
+				object list = p.htControls["__movingnotesmod_levellist"];
+				ListBox box = (ListBox)list.GetType().GetField("box", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Rectangle r = box.GetItemRectangle(index);
+				typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
+			});
+		}
+
+		/// <summary>Sets the clock in the game settings boxes and passes the greetings.</summary>
+		public static void StartClock(this App app, string tempo, string faster)
+		{
+			app.Type("__movingnotesmod_tempotextbox", tempo);
+			app.Type("__movingnotesmod_fastertextbox", faster);
+			app.Click("__movingnotesmod_startgamebutton");
+			app.Click("__movingnotesmod_startgamebutton");
+		}
+
+		public static void Press(this App app, string key, char c)
+		{
+			app.Do(p => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p.htControls[key], new object[] { new KeyPressEventArgs(c) }));
+		}
+
+		public static void WaitFor(this App app, Func<b4p, bool> done, int seconds = 30)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (!app.Do(done))
+			{
+				Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out");
+				app.Wait(2);
+			}
+		}
+
+		/// <summary>
+		/// When note lastnote is visible inside the hit window, answers its pitch and returns the
+		/// note; otherwise null.
+		/// </summary>
+		public static Control TryHit(this App app, Action<string> answer)
+		{
+			return app.Do(p =>
+			{
+				string last = app.Var("lastnote");
+				Control note = (Control)p.htControls["__movingnotesmod_note" + last];
+				if (note == null || !note.Visible || note.Left / b4p.fixX < double.Parse(app.Var("rl1range")) || note.Left / b4p.fixX > double.Parse(app.Var("rl2range")))
+					return null;
+				string pitch = (string)((CEnhancedTable)p.htControls["__movingnotesmod_table1"]).GetCell("nPitch", int.Parse(last), true);
+				answer(pitch);
+				return note;
+			});
+		}
+
+		/// <summary>Plays on until the score form shows, hitting every note when hit is true.</summary>
+		public static void PlayToEnd(this App app, bool hit)
+		{
+			app.WaitFor(p =>
+			{
+				if (hit)
+					app.TryHit(k => app.Click("__movingnotesmod_n" + k));
+				return ((Form)p.htControls["__movingnotesmod_scoreform"]).Visible;
+			}, 120);
+		}
+
+		/// <summary>A file beside the program that a test changes, put back afterwards.</summary>
+		public static string Keep(string name, Action test)
+		{
+			string file = Path.Combine(Path.GetDirectoryName(typeof(b4p).Assembly.Location), name);
+			byte[] saved = File.ReadAllBytes(file);
+			try { test(); }
+			finally { File.WriteAllBytes(file, saved); }
+			return file;
+		}
+	}
+
+	public class MovingNotesTests
+	{
+		static App Level1(string player, string tempo = "10")
+		{
+			App app = Game.NewPlayer(player);
+			app.Choose("1");
+			app.TapLevel(0);
+			app.StartClock(tempo, "5");
+			app.WaitFor(p => p.htControls["__movingnotesmod_note0"] != null);
+			return app;
+		}
+
+		[Fact]
+		public void J13_RandomLevelNotesMoveAndKeysScore()
+		{
+			using (App app = Game.NewPlayer("J13"))
+			{
+				app.Choose("1");
+				app.TapLevel(1);
+				Assert.True(app.Ctl("__movingnotesmod_panel11").Visible);
+				Assert.Equal("Still locked!", app.Text("__movingnotesmod_infotext2"));
+				app.TapLevel(0);
+				app.StartClock("30", "5");
+				app.WaitFor(p => p.htControls["__movingnotesmod_note0"] != null);
+				app.Click("__movingnotesmod_n13");   // level 1 plays C D E only: a wrong key
+				Assert.Equal("-1", app.Text("__movingnotesmod_scorebox"));
+				Assert.True(app.Ctl("__movingnotesmod_panel9").Visible);
+				app.Click("__movingnotesmod_n" + app.Do(p => (string)((CEnhancedTable)p.htControls["__movingnotesmod_table1"]).GetCell("nPitch", 0, true)));
+				Assert.Equal("-2", app.Text("__movingnotesmod_scorebox"));   // the right key, but before note 0 reaches the window
+				Assert.StartsWith("you should wait for the note", app.Text("__movingnotesmod_infotext"));
+				int left = app.Note("0").Left;
+				app.Wait(100);
+				Assert.True(app.Note("0").Left < left, "notes move right to left");
+				Control hit = null;
+				app.WaitFor(p => (hit = app.TryHit(k => app.Click("__movingnotesmod_n" + k))) != null);
+				Assert.Equal("-1", app.Text("__movingnotesmod_scorebox"));
+				Assert.False(hit.Visible);
+				app.WaitFor(p => hit.IsDisposed);
+				Assert.Equal("0", app.Text("__movingnotesmod_missbox"));   // a hit note is no miss
+				app.WaitFor(p => app.Text("__movingnotesmod_missbox") == "1");
+
+				app.Click("__movingnotesmod_tempolight");
+				Assert.False(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
+				app.Click("__movingnotesmod_playbutton");
+				Assert.True(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
+				app.Click("__movingnotesmod_pausebutton");
+				string newest = app.Var("nnamer");
+				left = app.Note(newest).Left;
+				app.Wait(100);
+				Assert.Equal(left, app.Note(newest).Left);
+				app.Click("__movingnotesmod_replaybutton");
+				Assert.Null(app.Note(newest));
+				Assert.Equal("0", app.Var("lastnote"));
+				Assert.Equal("0", app.Text("__movingnotesmod_missbox"));
+			}
+		}
+
+		[Fact]
+		public void J14_LevelEndScoresAndNextUnlocksOrRetries()
+		{
+			Game.Keep("mNUsersData.csv", () =>
+			{
+				using (App app = Level1("J14"))
+				{
+					app.PlayToEnd(true);
+					Assert.Equal("20", app.Text("__movingnotesmod_hitslabel"));
+					Assert.Equal("100.00", app.Text("__movingnotesmod_scorelabel"));
+					Assert.Equal("50.00", app.Text("__movingnotesmod_aveskill"));
+					app.Click("__movingnotesmod_scoreformnextbutton");
+					Assert.Equal("2", app.Text("__usermodule_currentlevel"));
+					Assert.Contains(File.ReadAllLines(Path.Combine(app.Program.b4pdir, "mNUsersData.csv")), l => l.StartsWith("J14,20,50.00,") && l.Contains(",2,"));
+					Assert.True(app.Ctl("__movingnotesmod_mnlevchooser").Visible);
+
+					app.TapLevel(0);
+					app.StartClock("10", "5");
+					app.PlayToEnd(false);
+					Assert.Equal("20", app.Text("__movingnotesmod_missedlabel"));
+					app.Answers.Enqueue("Yes");
+					app.Click("__movingnotesmod_scoreformnextbutton");
+					Assert.Contains(app.Messages, m => m.Contains("Do you want To retry?"));
+					app.Click("__movingnotesmod_scoreformretrybutton");
+					Assert.Equal("0", app.Text("__movingnotesmod_missbox"));
+					app.Click("__movingnotesmod_playbutton");
+					app.WaitFor(p => p.htControls["__movingnotesmod_note0"] != null);
+				}
+			});
+		}
+
+		[Fact]
+		public void J15_ScoreMinus15AbortsTheLevel()
+		{
+			using (App app = Level1("J15", "100"))
+			{
+				for (int i = 0; i < 15; i++)
+					app.Click("__movingnotesmod_n13");
+				Assert.Equal("Aborting... 1", app.Text("__movingnotesmod_infotext"));
+				Assert.True(app.Ctl("__movingnotesmod_mnlevchooser").Visible);
+				Assert.True(app.Ctl("__movingnotesmod_panel11").Visible);
+				Assert.Equal("0", app.Text("__usermodule_currentlevel"));
+				Assert.Null(app.Note("0"));
+				Assert.Contains("You were transferred to previous level...", ((System.Collections.ArrayList)app.Field("__movingnotesmod_arraylist3")).ToArray());
+			}
+		}
+
+		[Fact]
+		public void J16_HardKeysAndLettersAnswerTheNote()
+		{
+			using (App app = Level1("J16"))
+			{
+				app.Click("__movingnotesmod_hardkeys");
+				Assert.True(app.Ctl("__movingnotesmod_panel5").Visible);
+				Assert.False(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
+				app.Click("__movingnotesmod_keyboardok");
+				app.WaitFor(p => app.TryHit(k => app.Press("__movingnotesmod_hardkeys", "cde"[int.Parse(k) - 1])) != null);
+				Assert.Equal("1", app.Text("__movingnotesmod_scorebox"));
+				app.Click("__movingnotesmod_lettersbutton");
+				Assert.True(app.Ctl("__movingnotesmod_panel14").Visible);
+				app.WaitFor(p => app.TryHit(k => app.Click("__movingnotesmod_let" + k)) != null);
+				Assert.Equal("2", app.Text("__movingnotesmod_scorebox"));
+			}
+		}
+
+		[Fact]
+		public void J17_TappingANoteNamesItAndLightsItsKey()
+		{
+			using (App app = Level1("J17", "100"))
+			{
+				string pitch = app.Do(p => (string)((CEnhancedTable)p.htControls["__movingnotesmod_table1"]).GetCell("nPitch", 0, true));
+				app.Click("__movingnotesmod_note0");
+				Assert.Equal(Color.Blue.ToArgb(), app.Ctl("__movingnotesmod_n" + pitch).BackColor.ToArgb());
+				Assert.Equal("you pressed " + "CDE"[int.Parse(pitch) - 1] + " ", app.Text("__movingnotesmod_infotext"));
+				Assert.True(app.Ctl("__movingnotesmod_panel9").Visible);
+			}
+		}
+	}
+}
