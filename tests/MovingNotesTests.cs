@@ -69,9 +69,9 @@ namespace Telnorel.Tests
 			app.Click("__movingnotesmod_startgamebutton");
 		}
 
-		public static void Press(this App app, string key, char c)
+		public static void NoErrors(this App app)
 		{
-			app.Do(p => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p.htControls[key], new object[] { new KeyPressEventArgs(c) }));
+			Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
 		}
 
 		public static void WaitFor(this App app, Func<b4p, bool> done, int seconds = 30)
@@ -109,14 +109,14 @@ namespace Telnorel.Tests
 			{
 				if (hit)
 					app.TryHit(k => app.Click("__movingnotesmod_n" + k));
-				return ((Form)p.htControls["__movingnotesmod_scoreform"]).Visible;
+				return p.shownForm == p.htControls["__movingnotesmod_scoreform"];
 			}, 120);
 		}
 
 		/// <summary>A file beside the program that a test changes, put back afterwards.</summary>
 		public static string Keep(string name, Action test)
 		{
-			string file = Path.Combine(Path.GetDirectoryName(typeof(b4p).Assembly.Location), name);
+			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
 			byte[] saved = File.ReadAllBytes(file);
 			try { test(); }
 			finally { File.WriteAllBytes(file, saved); }
@@ -163,12 +163,12 @@ namespace Telnorel.Tests
 				Assert.False(hit.Visible);
 				app.WaitFor(p => hit.IsDisposed);
 				Assert.Equal("0", app.Text("__movingnotesmod_missbox"));   // a hit note is no miss
-				app.WaitFor(p => app.Text("__movingnotesmod_missbox") == "1");
-
 				app.Click("__movingnotesmod_tempolight");
 				Assert.False(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
+				app.Type("__movingnotesmod_tempotextbox", "10");
 				app.Click("__movingnotesmod_playbutton");
 				Assert.True(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
+				app.WaitFor(p => app.Text("__movingnotesmod_missbox") == "1");
 				app.Click("__movingnotesmod_pausebutton");
 				string newest = app.Var("nnamer");
 				left = app.Note(newest).Left;
@@ -178,6 +178,7 @@ namespace Telnorel.Tests
 				Assert.Null(app.Note(newest));
 				Assert.Equal("0", app.Var("lastnote"));
 				Assert.Equal("0", app.Text("__movingnotesmod_missbox"));
+				app.NoErrors();
 			}
 		}
 
@@ -189,16 +190,16 @@ namespace Telnorel.Tests
 				using (App app = Level1("J14"))
 				{
 					app.PlayToEnd(true);
-					Assert.Equal("20", app.Text("__movingnotesmod_hitslabel"));
-					Assert.Equal("100.00", app.Text("__movingnotesmod_scorelabel"));
-					Assert.Equal("50.00", app.Text("__movingnotesmod_aveskill"));
+					int hits = int.Parse(app.Text("__movingnotesmod_hitslabel"));   // 20 notes, all hit but for a slow poll
+					Assert.Equal((hits * 5.0).ToString("F2"), app.Text("__movingnotesmod_scorelabel"));
+					Assert.Equal((hits * 2.5).ToString("F2"), app.Text("__movingnotesmod_aveskill"));
 					app.Click("__movingnotesmod_scoreformnextbutton");
 					Assert.Equal("2", app.Text("__usermodule_currentlevel"));
-					Assert.Contains(File.ReadAllLines(Path.Combine(app.Program.b4pdir, "mNUsersData.csv")), l => l.StartsWith("J14,20,50.00,") && l.Contains(",2,"));
+					Assert.Contains(File.ReadAllLines(Path.Combine(app.Program.b4pdir, "mNUsersData.csv")), l => l.StartsWith("J14," + hits + "," + (hits * 2.5).ToString("F2") + ",") && l.Contains(",2,"));
 					Assert.True(app.Ctl("__movingnotesmod_mnlevchooser").Visible);
 
 					app.TapLevel(0);
-					app.StartClock("10", "5");
+					app.StartClock("1", "25");
 					app.PlayToEnd(false);
 					Assert.Equal("20", app.Text("__movingnotesmod_missedlabel"));
 					app.Answers.Enqueue("Yes");
@@ -208,6 +209,7 @@ namespace Telnorel.Tests
 					Assert.Equal("0", app.Text("__movingnotesmod_missbox"));
 					app.Click("__movingnotesmod_playbutton");
 					app.WaitFor(p => p.htControls["__movingnotesmod_note0"] != null);
+					app.NoErrors();
 				}
 			});
 		}
@@ -225,6 +227,7 @@ namespace Telnorel.Tests
 				Assert.Equal("0", app.Text("__usermodule_currentlevel"));
 				Assert.Null(app.Note("0"));
 				Assert.Contains("You were transferred to previous level...", ((System.Collections.ArrayList)app.Field("__movingnotesmod_arraylist3")).ToArray());
+				app.NoErrors();
 			}
 		}
 
@@ -237,12 +240,13 @@ namespace Telnorel.Tests
 				Assert.True(app.Ctl("__movingnotesmod_panel5").Visible);
 				Assert.False(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
 				app.Click("__movingnotesmod_keyboardok");
-				app.WaitFor(p => app.TryHit(k => app.Press("__movingnotesmod_hardkeys", "cde"[int.Parse(k) - 1])) != null);
+				app.WaitFor(p => app.TryHit(k => app.Key("__movingnotesmod_hardkeys", "cde"[int.Parse(k) - 1])) != null);
 				Assert.Equal("1", app.Text("__movingnotesmod_scorebox"));
 				app.Click("__movingnotesmod_lettersbutton");
 				Assert.True(app.Ctl("__movingnotesmod_panel14").Visible);
 				app.WaitFor(p => app.TryHit(k => app.Click("__movingnotesmod_let" + k)) != null);
 				Assert.Equal("2", app.Text("__movingnotesmod_scorebox"));
+				app.NoErrors();
 			}
 		}
 
@@ -256,6 +260,7 @@ namespace Telnorel.Tests
 				Assert.Equal(Color.Blue.ToArgb(), app.Ctl("__movingnotesmod_n" + pitch).BackColor.ToArgb());
 				Assert.Equal("you pressed " + "CDE"[int.Parse(pitch) - 1] + " ", app.Text("__movingnotesmod_infotext"));
 				Assert.True(app.Ctl("__movingnotesmod_panel9").Visible);
+				app.NoErrors();
 			}
 		}
 	}

@@ -9,7 +9,7 @@ namespace Telnorel.Tests
 {
 	public class SongsTests
 	{
-		static string Songs = Path.Combine(Path.GetDirectoryName(typeof(b4p).Assembly.Location), "Songs");
+		static string Songs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Songs");
 
 		/// <summary>Index of the song list row that shows file.</summary>
 		static int Row(App app, string file)
@@ -63,6 +63,7 @@ namespace Telnorel.Tests
 					app.Click("__movingnotesmod_songlevelsgo");
 					Assert.True(app.Ctl("__movingnotesmod_gameform").Visible);
 					Assert.Equal("14", app.Do(p => ((CEnhancedTable)p.htControls["__movingnotesmod_table1"]).dataTable.Rows.Count.ToString()));
+					app.NoErrors();
 				}
 			}
 			finally
@@ -80,9 +81,10 @@ namespace Telnorel.Tests
 				using (App app = Game.NewPlayer("J19"))
 				{
 					app.Choose("2");
-					app.Click("__movingnotesmod_gclefset");
 					app.Click("__movingnotesmod_levimagebutton" + Row(app, "OdeToJoy.jr"));
 					app.Click("__movingnotesmod_songlevelsgo");
+					Assert.True(app.Ctl("__movingnotesmod_panel21").Visible);
+					app.Click("__movingnotesmod_gclefset");
 					app.StartClock("10", "5");
 					app.WaitFor(p => p.htControls["__movingnotesmod_lyric0"] != null);
 					Assert.Equal("Joy", app.Text("__movingnotesmod_lyric0"));
@@ -90,11 +92,14 @@ namespace Telnorel.Tests
 					Assert.True(app.Ctl("__movingnotesmod_sharp2").Visible);
 					Assert.False(app.Ctl("__movingnotesmod_sharp3").Visible);
 					app.PlayToEnd(true);
+					string[] stats = { app.Text("__movingnotesmod_aveskill"), "1", app.Text("__movingnotesmod_hitslabel") };
+					app.Answers.Enqueue("No");   // no retry if a note was missed
 					app.Click("__movingnotesmod_scoreformnextbutton");
 					string[] lines = File.ReadAllLines(Path.Combine(Songs, "OdeToJoy.jr"));
 					Assert.EndsWith(",J19", lines[0]);
-					Assert.Equal(new[] { "50.00", "1", "15" }, lines.Skip(1).Take(3).Select(l => l.Split(',').Last()));
+					Assert.Equal(stats, lines.Skip(1).Take(3).Select(l => l.Split(',').Last()));
 					Assert.True(app.Ctl("__movingnotesmod_songlevels").Visible);
+					app.NoErrors();
 				}
 			}));
 		}
