@@ -28,22 +28,30 @@ namespace Telnorel.Tests
 		}
 
 		[Fact]
-		public void J21ViolinAndViolaKeyboardsSwapAndTheirButtonsPlayAndLight()
+		public void J21ViolinAndViolaKeyboardsSwapPlayLightAndScore()
 		{
-			using (App app = App.Start())
+			using (App app = Game.NewPlayer("Fiddler"))
 			{
-				app.Do(p => app.Ctl("__usermodule_textbox1").Text = "Fiddler");
-				app.Click("__usermodule_newgamebutton");
-				app.Click("__usermodule_leftbutton");
-				app.Click("__usermodule_leftbutton");
-				app.Click("__usermodule_gamechooserbutton");
+				app.Choose("3");
 				Choose(app, "violin", "panel15", "Instrument Changed to Violin.");
 				Choose(app, "violin", "panel15", "Instrument is already a Violin.");
 				Play(app, "violinn", 7, 7);
 				Choose(app, "viola", "panel16", "Instrument Changed to Viola.");
 				Play(app, "violan", 1, 1);
 				Choose(app, "piano", "panel1", "Instrument Changed to Piano.");
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+
+				// In a random level the viola buttons score like the piano keys.
+				app.Answers.Enqueue("Yes");
+				app.Click("__movingnotesmod_homebutton1");
+				app.Choose("1");
+				app.TapLevel(0);
+				app.StartClock("30", "5");
+				Choose(app, "viola", "panel16", "Instrument Changed to Viola.");
+				app.WaitFor(p => app.TryHit(k => app.Click("__movingnotesmod_violan" + k)) != null);
+				Assert.Equal("1", app.Text("__movingnotesmod_scorebox"));
+				app.Click("__movingnotesmod_violan13");
+				Assert.Equal("0", app.Text("__movingnotesmod_scorebox"));
+				app.NoErrors();
 			}
 		}
 	}
