@@ -1,7 +1,4 @@
-using System;
-using System.Diagnostics;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Telnorel.EnhancedControls;
 using Xunit;
@@ -16,22 +13,12 @@ namespace Telnorel.Tests
 			return app.Do(p => ((CEnhancedTable)p.htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Cast<System.Data.DataRowView>().Select(r => r["nPitch"] + " " + r["nType"]).ToArray());
 		}
 
-		private static void Until(App app, Func<bool> done)
-		{
-			Stopwatch sw = Stopwatch.StartNew();
-			while (!app.Do(p => done()) && sw.ElapsedMilliseconds < 8000)
-				Thread.Sleep(20);
-		}
-
 		[Fact]
 		public void J20ComposerWritesEditsDeletesAndPlaysNotesOfTheChosenType()
 		{
-			using (App app = App.Start())
+			using (App app = Game.NewPlayer("Composer"))
 			{
-				app.Do(p => app.Ctl("__usermodule_textbox1").Text = "Composer");
-				app.Click("__usermodule_newgamebutton");
-				app.Click("__usermodule_leftbutton");
-				app.Click("__usermodule_gamechooserbutton");
+				app.Choose("4");
 				Assert.True(app.Do(p => app.Ctl("__movingnotesmod_panel21").Visible));
 				app.Click("__movingnotesmod_gclefset");
 				app.Click("__movingnotesmod_halfnote");
@@ -65,7 +52,7 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_follownotes");
 				app.Click("__movingnotesmod_playbutton");
 				System.Windows.Forms.Timer timer3 = (System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer3");
-				Until(app, () => app.Ctl("__movingnotesmod_notetimectr").Text == "1");
+				app.WaitFor(p => app.Text("__movingnotesmod_notetimectr") == "1");
 				Assert.Equal("2000", app.Ctl("__movingnotesmod_tempotextbox").Text);
 				Assert.Equal(1500, app.Do(p => timer3.Interval));
 				Assert.Equal(-16776961, app.Ctl("__movingnotesmod_nota1").ForeColor.ToArgb());
@@ -73,7 +60,7 @@ namespace Telnorel.Tests
 				Assert.False(app.Do(p => timer3.Enabled));
 				Assert.Equal("0", app.Ctl("__movingnotesmod_notetimectr").Text);
 				app.Click("__movingnotesmod_replaybutton");
-				Until(app, () => !timer3.Enabled);
+				app.WaitFor(p => !timer3.Enabled);
 				Assert.Equal(500, app.Do(p => timer3.Interval));
 				Assert.Equal(-16776961, app.Ctl("__movingnotesmod_nota2").ForeColor.ToArgb());
 
@@ -81,7 +68,7 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_refreshbutton");
 				Assert.Empty(Rows(app));
 				Assert.Null(app.Ctl("__movingnotesmod_nota1"));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			}
 		}
 

@@ -13,12 +13,8 @@ namespace Telnorel.Tests
 		// A new player opens the instruments game and its theme form through the given buttons.
 		private static App OpenThemeForm(string player, string settings, string themeButton)
 		{
-			App app = App.Start();
-			app.Do(p => app.Ctl("__usermodule_textbox1").Text = player);
-			app.Click("__usermodule_newgamebutton");
-			app.Click("__usermodule_leftbutton");
-			app.Click("__usermodule_leftbutton");
-			app.Click("__usermodule_gamechooserbutton");
+			App app = Game.NewPlayer(player);
+			app.Choose("3");
 			app.Click(settings);
 			app.Click(themeButton);
 			return app;
@@ -45,7 +41,7 @@ namespace Telnorel.Tests
 				Assert.Equal(-16776961, app.Ctl("__movingnotesmod_panel1").BackColor.ToArgb());
 				app.Click("__movingnotesmod_themedonebutton");
 				Assert.False(app.Do(p => app.Ctl("__movingnotesmod_themeform").Visible));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			}
 		}
 
@@ -74,7 +70,7 @@ namespace Telnorel.Tests
 					app.Click("__movingnotesmod_downloadedapply");
 					Assert.False(app.Do(p => box.Visible));
 					Assert.Null(app.Ctl("__movingnotesmod_themetable"));
-					Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+					app.NoErrors();
 
 					server.Kill();
 					server.WaitForExit();
