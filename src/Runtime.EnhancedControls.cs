@@ -136,12 +136,11 @@ namespace Telnorel.EnhancedControls
 		}
 
 		// The close sub may set cancelClose to keep the form open. A form other than the main
-		// form is only hidden, so that it can be shown again. While the program quits, no close
-		// sub runs.
+		// form is only hidden, so that it can be shown again.
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			cancelClose = false;
-			if (wired && !CEnhancedObject.program.quitFlag)
+			if (wired)
 				CEnhancedObject.program.CEnhancedObject.Raise(name, "close");
 			if (cancelClose || (this != CEnhancedObject.program.mainForm && e.CloseReason != CloseReason.ApplicationExitCall))
 			{

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Telnorel.EnhancedControls;
 using Xunit;
@@ -74,12 +73,12 @@ namespace Telnorel.Tests
 			Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
 		}
 
-		public static void WaitFor(this App app, Func<b4p, bool> done, int seconds = 30)
+		public static void WaitFor(this App app, Func<b4p, bool> done, int seconds = 30, [System.Runtime.CompilerServices.CallerLineNumber] int line = 0)
 		{
 			Stopwatch watch = Stopwatch.StartNew();
 			while (!app.Do(done))
 			{
-				Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out");
+				Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out waiting at line " + line);
 				app.Wait(2);
 			}
 		}
@@ -102,25 +101,27 @@ namespace Telnorel.Tests
 			});
 		}
 
-		/// <summary>Plays on until the score form shows, hitting every note when hit is true.</summary>
+		/// <summary>
+		/// Plays on until the score form shows. With hit, the player answers right after each tick
+		/// of the game clock whenever the current note is in the hit window.
+		/// </summary>
 		public static void PlayToEnd(this App app, bool hit)
 		{
-			app.WaitFor(p =>
-			{
-				if (hit)
-					app.TryHit(k => app.Click("__movingnotesmod_n" + k));
-				return p.shownForm == p.htControls["__movingnotesmod_scoreform"];
-			}, 120);
+			EventHandler player = (s, e) => app.TryHit(k => app.Click("__movingnotesmod_n" + k));
+			System.Windows.Forms.Timer clock = (System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1");
+			if (hit)
+				app.Do(p => clock.Tick += player);
+			app.WaitFor(p => p.shownForm == p.htControls["__movingnotesmod_scoreform"], 120);
+			app.Do(p => clock.Tick -= player);
 		}
 
 		/// <summary>A file beside the program that a test changes, put back afterwards.</summary>
-		public static string Keep(string name, Action test)
+		public static void Keep(string name, Action test)
 		{
 			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
 			byte[] saved = File.ReadAllBytes(file);
 			try { test(); }
 			finally { File.WriteAllBytes(file, saved); }
-			return file;
 		}
 	}
 
@@ -190,12 +191,12 @@ namespace Telnorel.Tests
 				using (App app = Level1("J14"))
 				{
 					app.PlayToEnd(true);
-					int hits = int.Parse(app.Text("__movingnotesmod_hitslabel"));   // 20 notes, all hit but for a slow poll
-					Assert.Equal((hits * 5.0).ToString("F2"), app.Text("__movingnotesmod_scorelabel"));
-					Assert.Equal((hits * 2.5).ToString("F2"), app.Text("__movingnotesmod_aveskill"));
+					Assert.Equal("20", app.Text("__movingnotesmod_hitslabel"));
+					Assert.Equal("100.00", app.Text("__movingnotesmod_scorelabel"));
+					Assert.Equal("50.00", app.Text("__movingnotesmod_aveskill"));
 					app.Click("__movingnotesmod_scoreformnextbutton");
 					Assert.Equal("2", app.Text("__usermodule_currentlevel"));
-					Assert.Contains(File.ReadAllLines(Path.Combine(app.Program.b4pdir, "mNUsersData.csv")), l => l.StartsWith("J14," + hits + "," + (hits * 2.5).ToString("F2") + ",") && l.Contains(",2,"));
+					Assert.Contains(File.ReadAllLines(Path.Combine(app.Program.b4pdir, "mNUsersData.csv")), l => l.StartsWith("J14,20,50.00,") && l.Contains(",2,"));
 					Assert.True(app.Ctl("__movingnotesmod_mnlevchooser").Visible);
 
 					app.TapLevel(0);

@@ -76,7 +76,7 @@ namespace Telnorel.Tests
 		[Fact]
 		public void J19_SongPlaysWithLyricsInItsKeyAndNextRecordsThePlayer()
 		{
-			string song = Game.Keep("Songs/OdeToJoy.jr", () => Game.Keep("mNUsersData.csv", () =>
+			Game.Keep("Songs/OdeToJoy.jr", () => Game.Keep("mNUsersData.csv", () =>
 			{
 				using (App app = Game.NewPlayer("J19"))
 				{
@@ -92,12 +92,10 @@ namespace Telnorel.Tests
 					Assert.True(app.Ctl("__movingnotesmod_sharp2").Visible);
 					Assert.False(app.Ctl("__movingnotesmod_sharp3").Visible);
 					app.PlayToEnd(true);
-					string[] stats = { app.Text("__movingnotesmod_aveskill"), "1", app.Text("__movingnotesmod_hitslabel") };
-					app.Answers.Enqueue("No");   // no retry if a note was missed
 					app.Click("__movingnotesmod_scoreformnextbutton");
 					string[] lines = File.ReadAllLines(Path.Combine(Songs, "OdeToJoy.jr"));
 					Assert.EndsWith(",J19", lines[0]);
-					Assert.Equal(stats, lines.Skip(1).Take(3).Select(l => l.Split(',').Last()));
+					Assert.Equal(new[] { "50.00", "1", "15" }, lines.Skip(1).Take(3).Select(l => l.Split(',').Last()));
 					Assert.True(app.Ctl("__movingnotesmod_songlevels").Visible);
 					app.NoErrors();
 				}
