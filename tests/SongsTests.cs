@@ -76,7 +76,7 @@ namespace Telnorel.Tests
 		[Fact]
 		public void J19_SongPlaysWithLyricsInItsKeyAndNextRecordsThePlayer()
 		{
-			Game.Keep("Songs/OdeToJoy.jr", () => Game.Keep("mNUsersData.csv", () =>
+			Game.Keep("Songs/OdeToJoy.jr", () => Game.Keep("Songs/Twinkle.jr", () => Game.Keep("mNUsersData.csv", () =>
 			{
 				using (App app = Game.NewPlayer("J19"))
 				{
@@ -97,9 +97,17 @@ namespace Telnorel.Tests
 					Assert.EndsWith(",J19", lines[0]);
 					Assert.Equal(new[] { "50.00", "1", "15" }, lines.Skip(1).Take(3).Select(l => l.Split(',').Last()));
 					Assert.True(app.Ctl("__movingnotesmod_songlevels").Visible);
+
+					app.Click("__movingnotesmod_levimagebutton" + Row(app, "Twinkle.jr"));   // a second song, all missed
+					app.Click("__movingnotesmod_songlevelsgo");
+					app.StartClock("1", "25");
+					app.PlayToEnd(false);
+					app.Answers.Enqueue("No");
+					app.Click("__movingnotesmod_scoreformnextbutton");
+					Assert.EndsWith("lyrics,J19", File.ReadAllLines(Path.Combine(Songs, "Twinkle.jr"))[0]);
 					app.NoErrors();
 				}
-			}));
+			})));
 		}
 	}
 }
