@@ -136,11 +136,12 @@ namespace Telnorel.EnhancedControls
 		}
 
 		// The close sub may set cancelClose to keep the form open. A form other than the main
-		// form is only hidden, so that it can be shown again.
+		// form is only hidden, so that it can be shown again. While the program quits, no close
+		// sub runs.
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			cancelClose = false;
-			if (wired)
+			if (wired && !CEnhancedObject.program.quitFlag)
 				CEnhancedObject.program.CEnhancedObject.Raise(name, "close");
 			if (cancelClose || (this != CEnhancedObject.program.mainForm && e.CloseReason != CloseReason.ApplicationExitCall))
 			{
