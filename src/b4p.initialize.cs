@@ -646,8 +646,7 @@ namespace Telnorel
 			form.FormBorderStyle = FormBorderStyle.None;
 			form.StartPosition = FormStartPosition.Manual;
 			form.Bounds = Screen.PrimaryScreen.Bounds;
-			htControls.Add(key, form);
-			CEnhancedObject.htShemotAzamim[form] = key;
+			registerObject(form, key);
 			form.AddEvents();
 		}
 
@@ -664,8 +663,7 @@ namespace Telnorel
 			parent.Controls.Add(ctl);
 			// Every enhanced control has a public name field and an AddEvents method.
 			ctl.GetType().GetField("name").SetValue(ctl, key);
-			htControls.Add(key, ctl);
-			CEnhancedObject.htShemotAzamim[ctl] = key;
+			registerObject(ctl, key);
 			ctl.GetType().GetMethod("AddEvents").Invoke(ctl, null);
 		}
 
