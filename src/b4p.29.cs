@@ -22,6 +22,108 @@ public partial class b4p
 
 
 
+//---Sub _movingnotesmod_violinN1_Click
+private string __movingnotesmod_violinn1_click()
+{
+try
+{
+__movingnotesmod_n1_click();
+__movingnotesmod_violinfontcolor();
+__movingnotesmod_violinn1.ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff0000ff)));
+return "";
+}
+ catch (System.Exception exc183)
+{
+ShowError(exc183,"_movingnotesmod_violinn1_click");
+return "";
+}
+}
+
+//---Sub _movingnotesmod_violinN2_Click
+private string __movingnotesmod_violinn2_click()
+{
+try
+{
+__movingnotesmod_n2_click();
+__movingnotesmod_violinfontcolor();
+__movingnotesmod_violinn2.ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff0000ff)));
+return "";
+}
+ catch (System.Exception exc184)
+{
+ShowError(exc184,"_movingnotesmod_violinn2_click");
+return "";
+}
+}
+
+//---Sub _movingnotesmod_violinN3_Click
+private string __movingnotesmod_violinn3_click()
+{
+try
+{
+__movingnotesmod_n3_click();
+__movingnotesmod_violinfontcolor();
+__movingnotesmod_violinn3.ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff0000ff)));
+return "";
+}
+ catch (System.Exception exc185)
+{
+ShowError(exc185,"_movingnotesmod_violinn3_click");
+return "";
+}
+}
+
+//---Sub _movingnotesmod_violinN4_Click
+private string __movingnotesmod_violinn4_click()
+{
+try
+{
+__movingnotesmod_n4_click();
+__movingnotesmod_violinfontcolor();
+__movingnotesmod_violinn4.ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff0000ff)));
+return "";
+}
+ catch (System.Exception exc186)
+{
+ShowError(exc186,"_movingnotesmod_violinn4_click");
+return "";
+}
+}
+
+//---Sub _movingnotesmod_violinN5_Click
+private string __movingnotesmod_violinn5_click()
+{
+try
+{
+__movingnotesmod_n5_click();
+__movingnotesmod_violinfontcolor();
+__movingnotesmod_violinn5.ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff0000ff)));
+return "";
+}
+ catch (System.Exception exc187)
+{
+ShowError(exc187,"_movingnotesmod_violinn5_click");
+return "";
+}
+}
+
+//---Sub _movingnotesmod_violinN6_Click
+private string __movingnotesmod_violinn6_click()
+{
+try
+{
+__movingnotesmod_n6_click();
+__movingnotesmod_violinfontcolor();
+__movingnotesmod_violinn6.ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xff0000ff)));
+return "";
+}
+ catch (System.Exception exc188)
+{
+ShowError(exc188,"_movingnotesmod_violinn6_click");
+return "";
+}
+}
+
 //---Sub _movingnotesmod_violinN7_Click
 private string __movingnotesmod_violinn7_click()
 {

@@ -35,12 +35,12 @@ namespace Telnorel.Tests
 				app.Choose("3");
 				Choose(app, "violin", "panel15", "Instrument Changed to Violin.");
 				Choose(app, "violin", "panel15", "Instrument is already a Violin.");
-				Play(app, "violinn", 7, 7);
+				Play(app, "violinn", 1, 1);
 				Choose(app, "viola", "panel16", "Instrument Changed to Viola.");
 				Play(app, "violan", 1, 1);
 				Choose(app, "piano", "panel1", "Instrument Changed to Piano.");
 
-				// In a random level the viola buttons score like the piano keys.
+				// In a random level the viola and violin buttons score like the piano keys.
 				app.Answers.Enqueue("Yes");
 				app.Click("__movingnotesmod_homebutton1");
 				app.Choose("1");
@@ -50,6 +50,12 @@ namespace Telnorel.Tests
 				app.WaitFor(p => app.TryHit(k => app.Click("__movingnotesmod_violan" + k)) != null);
 				Assert.Equal("1", app.Text("__movingnotesmod_scorebox"));
 				app.Click("__movingnotesmod_violan13");
+				Assert.Equal("0", app.Text("__movingnotesmod_scorebox"));
+				// Level 1's notes (C1 to E1) are played on the violin's lowest buttons.
+				Choose(app, "violin", "panel15", "Instrument Changed to Violin.");
+				app.WaitFor(p => app.TryHit(k => app.Click("__movingnotesmod_violinn" + k)) != null);
+				Assert.Equal("1", app.Text("__movingnotesmod_scorebox"));
+				app.Click("__movingnotesmod_violinn13");
 				Assert.Equal("0", app.Text("__movingnotesmod_scorebox"));
 				app.NoErrors();
 			}
