@@ -376,6 +376,10 @@ namespace Telnorel
 			placeControl(__movingnotesmod_label34, "__movingnotesmod_label34", __movingnotesmod_panel7, 20, 38, 40, 16, "Missed:", true);
 			placeControl(__movingnotesmod_missbox, "__movingnotesmod_missbox", __movingnotesmod_panel7, 60, 38, 35, 16, "0", true);
 			placeControl(__movingnotesmod_scorebox, "__movingnotesmod_scorebox", __movingnotesmod_panel7, 60, 20, 35, 16, "0", true);
+			// The counts take 10 pt open and 14 pt folded (image9_click), taller than 16 units: they
+			// size to their font, as Mono draws no line taller than its label.
+			__movingnotesmod_missbox.AutoSize = true;
+			__movingnotesmod_scorebox.AutoSize = true;
 			placeControl(__movingnotesmod_label33, "__movingnotesmod_label33", __movingnotesmod_panel7, 20, 20, 40, 16, "Hits:", true);
 			placeControl(__movingnotesmod_label18, "__movingnotesmod_label18", __movingnotesmod_panel7, 20, 56, 40, 16, "Level:", true);
 			placeControl(__movingnotesmod_levelbox, "__movingnotesmod_levelbox", __movingnotesmod_panel7, 60, 56, 35, 16, "", true);

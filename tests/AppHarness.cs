@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -79,6 +80,27 @@ namespace Telnorel.Tests
 		public Control Ctl(string key)
 		{
 			return Do(p => (Control)p.htControls[key]);
+		}
+
+		/// <summary>Whether the control's text shows: pixels of its fore colour inside a 3-pixel frame.</summary>
+		public bool Inked(string key)
+		{
+			return Do(p =>
+			{
+				Control c = (Control)p.htControls[key];
+				using (Bitmap bitmap = new Bitmap(c.Width, c.Height))
+				{
+					c.DrawToBitmap(bitmap, new Rectangle(0, 0, c.Width, c.Height));
+					for (int x = 3; x < c.Width - 3; x++)
+						for (int y = 3; y < c.Height - 3; y++)
+						{
+							Color pixel = bitmap.GetPixel(x, y);
+							if (Math.Abs(pixel.R - c.ForeColor.R) + Math.Abs(pixel.G - c.ForeColor.G) + Math.Abs(pixel.B - c.ForeColor.B) < 60)
+								return true;
+						}
+					return false;
+				}
+			});
 		}
 
 		/// <summary>Clicks the control registered under key, as a user's tap does.</summary>

@@ -151,6 +151,9 @@ namespace Telnorel.Tests
 				app.WaitFor(p => p.htControls["__movingnotesmod_note0"] != null);
 				app.Click("__movingnotesmod_n13");   // level 1 plays C D E only: a wrong key
 				Assert.Equal("-1", app.Text("__movingnotesmod_scorebox"));
+				Assert.True(app.Inked("__movingnotesmod_scorebox") && app.Inked("__movingnotesmod_missbox"), "counts show folded");
+				app.Click("__movingnotesmod_image9");
+				Assert.True(app.Inked("__movingnotesmod_scorebox") && app.Inked("__movingnotesmod_missbox"), "counts show open");
 				Assert.True(app.Ctl("__movingnotesmod_panel9").Visible);
 				app.Click("__movingnotesmod_n" + app.Do(p => (string)((CEnhancedTable)p.htControls["__movingnotesmod_table1"]).GetCell("nPitch", 0, true)));
 				Assert.Equal("-2", app.Text("__movingnotesmod_scorebox"));   // the right key, but before note 0 reaches the window

@@ -33,6 +33,7 @@ namespace Telnorel.Tests
 					Assert.Equal(22, ((System.Collections.ArrayList)app.Field("__movingnotesmod_arraylist1")).Count);
 					int ode = Row(app, "OdeToJoy.jr");
 					Assert.Equal((ode + 1).ToString(), app.Text("__movingnotesmod_scorenumber" + ode));
+					Assert.True(app.Inked("__movingnotesmod_scorenumber" + ode) && app.Inked("__movingnotesmod_levimagebutton" + ode), "the row shows its number and name");
 					app.Click("__movingnotesmod_levimagebutton" + ode);
 					Assert.Equal("OdeToJoy.jr", app.Text("__movingnotesmod_levelchosen"));
 					Assert.Equal(File.ReadAllText(Path.Combine(Songs, "OdeToJoy.jr")), File.ReadAllText(app.Program.b4pdir + "songData.jr"));
