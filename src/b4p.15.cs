@@ -598,7 +598,7 @@ namespace Telnorel
 	          ((Control) this.__movingnotesmod_panel19).Height = (int)(35 * fixY);
 	          ((Control) this.__movingnotesmod_panel19).Width = (int)(35 * fixX);
 	          ((Control) this.__movingnotesmod_image27).Top = (int)(((double)(((Control) this.__movingnotesmod_panel19).Height/fixY)-
-	          (double)(((Control) this.__movingnotesmod_image18).Height/fixY)) * 
+	          (double)(((Control) this.__movingnotesmod_image27).Height/fixY)) * 
 	          fixY);
 	          ((Control) this.__movingnotesmod_image31).Left = (int)(((double)(((Control) this.__movingnotesmod_panel19).Width/fixX)-
 	          (double)(((Control) this.__movingnotesmod_image31).Width/fixX)) * 
@@ -617,7 +617,7 @@ namespace Telnorel
 	          ((Control) this.__movingnotesmod_panel19).Height = (int)(90*fixY);
 	          ((Control) this.__movingnotesmod_panel19).Width = (int)(115*fixX);
 	          ((Control) this.__movingnotesmod_image27).Top = (int)(((double)(((Control) this.__movingnotesmod_panel19).Height/fixY)-
-	          (double)(((Control) this.__movingnotesmod_image18).Height/fixY)) * 
+	          (double)(((Control) this.__movingnotesmod_image27).Height/fixY)) * 
 	          fixY);
 	          ((Control) this.__movingnotesmod_image31).Left = (int)(((double)(((Control) this.__movingnotesmod_panel19).Width/fixX)-
 	          (double)(((Control) this.__movingnotesmod_image31).Width/fixX)) * 

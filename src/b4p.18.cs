@@ -43,6 +43,7 @@ namespace Telnorel
                 if (htControls["__movingnotesmod_list"] != null)
                 {
                     CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_list"]);
+                    __movingnotesmod_list.Dispose();
                 }
                 __movingnotesmod_list = new bControls.bList((WinForms.Control)CEnhancedObject.GetControlStringOrRef("movingnotesmod", "themeForm"));
                 htControls["__movingnotesmod_list"] = __movingnotesmod_list;

@@ -60,10 +60,10 @@ return "";}
 }
 /// <summary>
 /// Widens every key by one design unit and lays the keyboard out again from the panel's left edge.
-/// Keys n1 to n13 each gain 1, which is 13 in all, the same amount panel1 gains. If this fails
+/// The 15 white keys (n1 to n13, n24, n25) each gain 1, 15 in all, the same amount panel1 gains. If this fails
 /// partway, the sizes already changed stay as they are.
 /// </summary>
-private string __movingnotesmod_widthinc_click() {string __movingnotesmod_widthinc_click_ret = "";string var__movingnotesmod_a = "";try {__movingnotesmod_panel1.Width = (int)(((double)(__movingnotesmod_panel1.Width / fixX) + 13) * fixX);
+private string __movingnotesmod_widthinc_click() {string __movingnotesmod_widthinc_click_ret = "";string var__movingnotesmod_a = "";try {__movingnotesmod_panel1.Width = (int)(((double)(__movingnotesmod_panel1.Width / fixX) + 15) * fixX);
 __movingnotesmod_n1.Left = (int)((double)(__movingnotesmod_panel1.Left / fixX) * fixX);
 __movingnotesmod_n1.Width = (int)(((double)(__movingnotesmod_n1.Width / fixX) + 1) * fixX);
 // Each white key starts where the one before it ends, so these lines have to run in order from n2
@@ -95,7 +95,7 @@ __movingnotesmod_n13.Width = (int)((double)(__movingnotesmod_n1.Width / fixX) * 
 // Each black key starts half a white key to the right of the white key it names, and some of them
 // sit a further 3 units right. They take their width from n14, so n14 has to be set first.
 __movingnotesmod_n14.Left = (int)(((double)(__movingnotesmod_n1.Left / fixX) + (double)(__movingnotesmod_n1.Width / fixX) / 2) * fixX);
-__movingnotesmod_n14.Width = (int)(((double)(__movingnotesmod_n1.Width / fixX) + 1) * fixX);
+__movingnotesmod_n14.Width = (int)(((double)(__movingnotesmod_n14.Width / fixX) + 1) * fixX);
 __movingnotesmod_n15.Left = (int)(((double)(__movingnotesmod_n2.Left / fixX) + (double)(__movingnotesmod_n1.Width / fixX) / 2 + 3) * fixX);
 __movingnotesmod_n15.Width = (int)((double)(__movingnotesmod_n14.Width / fixX) * fixX);
 __movingnotesmod_n16.Left = (int)(((double)(__movingnotesmod_n4.Left / fixX) + (double)(__movingnotesmod_n1.Width / fixX) / 2) * fixX);

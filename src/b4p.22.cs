@@ -16,7 +16,7 @@ namespace Telnorel {
 		// returns "", so a failed resize leaves the keys partly moved rather than stopping the
 		// form.
 		try{
-			((Control)__movingnotesmod_panel1).Width = (Int32)((((Control)__movingnotesmod_panel1).Width / fixX - 13)*fixX);
+			((Control)__movingnotesmod_panel1).Width = (Int32)((((Control)__movingnotesmod_panel1).Width / fixX - 15)*fixX);
 			((Control)__movingnotesmod_n1).Left = (Int32)((0)*fixX);
 			((Control)__movingnotesmod_n1).Width = (Int32)((((Control)__movingnotesmod_n1).Width / fixX - 1)*fixX);
 			((Control)__movingnotesmod_n2).Left = (Int32)((((Control)__movingnotesmod_n1).Width / fixX + ((Control)__movingnotesmod_n1).Left / fixX)*fixX);
@@ -44,7 +44,7 @@ namespace Telnorel {
 			((Control)__movingnotesmod_n13).Left = (Int32)((((Control)__movingnotesmod_n12).Width / fixX + ((Control)__movingnotesmod_n12).Left / fixX)*fixX);
 			((Control)__movingnotesmod_n13).Width = (Int32)((((Control)__movingnotesmod_n1).Width / fixX)*fixX);
 			((Control)__movingnotesmod_n14).Left = (Int32)((((Control)__movingnotesmod_n1).Left / fixX+((Control)__movingnotesmod_n1).Width / fixX / 2)*fixX);
-			((Control)__movingnotesmod_n14).Width = (Int32)((((Control)__movingnotesmod_n1).Width / fixX - 1)*fixX);
+			((Control)__movingnotesmod_n14).Width = (Int32)((((Control)__movingnotesmod_n14).Width / fixX - 1)*fixX);
 			((Control)__movingnotesmod_n15).Left = (Int32)((((Control)__movingnotesmod_n2).Left / fixX+((Control)__movingnotesmod_n1).Width / fixX / 2 + 3)*fixX);
 			((Control)__movingnotesmod_n15).Width = (Int32)((((Control)__movingnotesmod_n14).Width / fixX)*fixX);
 			((Control)__movingnotesmod_n16).Left = (Int32)((((Control)__movingnotesmod_n4).Left / fixX+((Control)__movingnotesmod_n1).Width / fixX / 2)*fixX);

@@ -427,7 +427,7 @@ namespace Telnorel
 				if(__movingnotesmod_opendialog1 .ShowDialog() != System.Windows.Forms.DialogResult.Cancel){
 					// The chosen file overwrites any existing songData.jr. Path.Combine returns
 					// the second path unchanged when that path is rooted.
-					System.IO.File.Copy(System.IO.Path.Combine(b4pdir , __movingnotesmod_opendialog1 .FileName), System.IO.Path.Combine(b4pdir , b4pdir + "songData.jr"),bool.Parse("true".ToLower(cul)));
+					System.IO.File.Copy(System.IO.Path.Combine(b4pdir , __movingnotesmod_opendialog1 .FileName), System.IO.Path.Combine(b4pdir , b4pdir + "\\songData.jr"),bool.Parse("true".ToLower(cul)));
 					}
 				// This runs after the dialog whether or not a file was copied.
 				__movingnotesmod_levelchosen.Text = System.IO.Path.GetFileName(__movingnotesmod_opendialog1 .FileName);

@@ -43,7 +43,7 @@ namespace Telnorel
 				// The copy overwrites any existing songData.jr, so the last level picked always
 				// wins. If the copy throws, the catch runs and the level label below keeps its old
 				// text.
-				System.IO.File.Copy (System.IO.Path.Combine(b4pdir, (b4pdir + ("\\Songs\\" + __movingnotesmod_levelchosen.Text))), System.IO.Path.Combine(b4pdir, (b4pdir + "songData.jr")), true);
+				System.IO.File.Copy (System.IO.Path.Combine(b4pdir, (b4pdir + ("\\Songs\\" + __movingnotesmod_levelchosen.Text))), System.IO.Path.Combine(b4pdir, (b4pdir + "\\songData.jr")), true);
 				__movingnotesmod_levellabel.Text = __movingnotesmod_levelchosen.Text;
 				functionReturnValue = "";
 			}

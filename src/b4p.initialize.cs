@@ -342,11 +342,12 @@ namespace Telnorel
 			__movingnotesmod_let1.ForeColor = __movingnotesmod_let2.ForeColor = __movingnotesmod_let3.ForeColor = __movingnotesmod_let4.ForeColor = __movingnotesmod_let5.ForeColor = __movingnotesmod_let6.ForeColor = __movingnotesmod_let7.ForeColor = Color.Black;
 			__movingnotesmod_let8.BackColor = __movingnotesmod_let9.BackColor = __movingnotesmod_let10.BackColor = __movingnotesmod_let11.BackColor = __movingnotesmod_let12.BackColor = Color.Black;
 			__movingnotesmod_let8.ForeColor = __movingnotesmod_let9.ForeColor = __movingnotesmod_let10.ForeColor = __movingnotesmod_let11.ForeColor = __movingnotesmod_let12.ForeColor = Color.White;
-			// Playback panel, 115 x 90 open and 35 x 35 folded by image17.
+			// Playback panel, 115 x 90 open and 35 x 35 folded by image17; its corners, like the score
+			// panel's, leave image17 free when folded.
 			placeControl(__movingnotesmod_panel10, "__movingnotesmod_panel10", __movingnotesmod_gameform, 35, 40, 115, 90, "", false);
 			placeControl(__movingnotesmod_follownotes, "__movingnotesmod_follownotes", __movingnotesmod_panel10, 35, 68, 50, 18, "Follow", true);
-			placeControl(__movingnotesmod_image30, "__movingnotesmod_image30", __movingnotesmod_panel10, 85, 60, 30, 30, "", true);
-			placeControl(__movingnotesmod_image29, "__movingnotesmod_image29", __movingnotesmod_panel10, 85, 0, 30, 30, "", true);
+			placeControl(__movingnotesmod_image30, "__movingnotesmod_image30", __movingnotesmod_panel10, 100, 75, 15, 15, "", true);
+			placeControl(__movingnotesmod_image29, "__movingnotesmod_image29", __movingnotesmod_panel10, 100, 0, 15, 15, "", true);
 			placeControl(__movingnotesmod_playbutton, "__movingnotesmod_playbutton", __movingnotesmod_panel10, 5, 42, 35, 24, "Play", true);
 			placeControl(__movingnotesmod_pausebutton, "__movingnotesmod_pausebutton", __movingnotesmod_panel10, 41, 42, 35, 24, "Pause", true);
 			placeControl(__movingnotesmod_replaybutton, "__movingnotesmod_replaybutton", __movingnotesmod_panel10, 77, 42, 35, 24, "Again", true);
@@ -522,8 +523,8 @@ namespace Telnorel
 			placeControl(__movingnotesmod_image5, "__movingnotesmod_image5", __movingnotesmod_panel15, 0, 0, 240, 10, "", true);
 			placeControl(__movingnotesmod_image24, "__movingnotesmod_image24", __movingnotesmod_panel16, 0, 0, 240, 10, "", true);
 			placeControl(__movingnotesmod_image26, "__movingnotesmod_image26", __movingnotesmod_panel18, 0, 0, 30, 30, "", true);
-			placeControl(__movingnotesmod_image18, "__movingnotesmod_image18", __movingnotesmod_panel10, 0, 60, 30, 30, "", true);
-			placeControl(__movingnotesmod_image17, "__movingnotesmod_image17", __movingnotesmod_panel10, 0, 0, 30, 30, "", true);
+			placeControl(__movingnotesmod_image18, "__movingnotesmod_image18", __movingnotesmod_panel10, 0, 75, 15, 15, "", true);
+			placeControl(__movingnotesmod_image17, "__movingnotesmod_image17", __movingnotesmod_panel10, 0, 0, 18, 18, "", true);
 			placeControl(__movingnotesmod_image27, "__movingnotesmod_image27", __movingnotesmod_panel19, 0, 60, 30, 30, "", true);
 			placeControl(__movingnotesmod_image28, "__movingnotesmod_image28", __movingnotesmod_panel19, 0, 0, 30, 30, "", true);
 

@@ -89,9 +89,9 @@ __movingnotesmod_sharporganizer();
 }
 }
 else if(LCompareEqual( ( var__movingnotesmod_gametype ), ( "songs" ))){
-((CEnhancedTable)htControls["__movingnotesmod_table1"]).LoadCSV(b4pdir+"songData.jr",","[0],bool.Parse((true).ToString(cul)),bool.Parse((true).ToString(cul)));
+((CEnhancedTable)htControls["__movingnotesmod_table1"]).LoadCSV(b4pdir+"\\songData.jr",","[0],bool.Parse((true).ToString(cul)),bool.Parse((true).ToString(cul)));
 // The backup takes the song's own columns, so no player column of an earlier song stays behind.
-__movingnotesmod_backuptable.LoadCSV(b4pdir+"songData.jr",","[0],bool.Parse((true).ToString(cul)),bool.Parse((false).ToString(cul)));
+__movingnotesmod_backuptable.LoadCSV(b4pdir+"\\songData.jr",","[0],bool.Parse((true).ToString(cul)),bool.Parse((false).ToString(cul)));
 }
 if(LCompareEqual( ( var__movingnotesmod_gametype ), ( "songs" ))){
 // songData.jr must have a "settings" column with at least five rows. If it does not, GetCell fails

@@ -64,6 +64,9 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_startgamebutton");
 				app.Click("__movingnotesmod_startgamebutton");
 				Assert.False(C(app, "greetingspanel").Visible);
+				// Widened to the screen, the white keys fill the keyboard, C3# starts inside it and black keys stay narrower.
+				Assert.Equal(C(app, "panel1").Width, C(app, "n25").Right);
+				Assert.True(C(app, "n26").Left < C(app, "panel1").Width && C(app, "n14").Width < C(app, "n1").Width);
 				for (int k = 1; k <= 26; k++)
 				{
 					app.Click("__movingnotesmod_n" + k);
@@ -102,6 +105,7 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_widthdec");
 				app.Click("__movingnotesmod_heightdec");
 				Assert.Equal(key, C(app, "n1").Size);
+				Assert.Equal(C(app, "panel1").Width, C(app, "n25").Right);
 				for (int i = 0; i < 10; i++)
 					app.Click("__movingnotesmod_widthinc");
 				app.Click("__movingnotesmod_scrollkeyboard");
@@ -222,6 +226,9 @@ namespace Telnorel.Tests
 				Assert.Equal("All Gs should be sharped(#)", C(app, "infotext").Text);
 				app.Click("__movingnotesmod_hideinfo");
 				Assert.False(C(app, "panel9").Visible);
+				// Folded at the start, the playback panel opens by a tap on image17, which its corners leave free.
+				Control playback = C(app, "image17");
+				Assert.Same(playback, app.Do(p => playback.Parent.GetChildAtPoint(new Point(playback.Width / 2, playback.Height / 2))));
 				foreach (var fold in new[] { new[] { "image9", "panel7" }, new[] { "image37", "panel7" }, new[] { "image17", "panel10" }, new[] { "image28", "panel19" }, new[] { "image14", "panel8" }, new[] { "image26", "panel18" } })
 				{
 					Size open = C(app, fold[1]).Size;

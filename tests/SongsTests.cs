@@ -36,7 +36,7 @@ namespace Telnorel.Tests
 					Assert.True(app.Inked("__movingnotesmod_scorenumber" + ode) && app.Inked("__movingnotesmod_levimagebutton" + ode), "the row shows its number and name");
 					app.Click("__movingnotesmod_levimagebutton" + ode);
 					Assert.Equal("OdeToJoy.jr", app.Text("__movingnotesmod_levelchosen"));
-					Assert.Equal(File.ReadAllText(Path.Combine(Songs, "OdeToJoy.jr")), File.ReadAllText(app.Program.b4pdir + "songData.jr"));
+					Assert.Equal(File.ReadAllText(Path.Combine(Songs, "OdeToJoy.jr")), File.ReadAllText(Path.Combine(app.Program.b4pdir, "songData.jr")));
 
 					app.Click("__movingnotesmod_scorenumber" + Row(app, "zz0.jr"));
 					Assert.True(app.Ctl("__movingnotesmod_scorestatspanel").Visible);

@@ -60,6 +60,7 @@ namespace Telnorel.Tests
 				using (App app = OpenThemeForm("Surfer", "__movingnotesmod_gamesettings", "__movingnotesmod_theme2button"))
 				{
 					app.Click("__movingnotesmod_downloadtheme");
+					app.Click("__movingnotesmod_downloadtheme");   // a second download replaces the first list
 					Assert.Equal(File.ReadAllText(Path.Combine(themes, "olthmsData.csv")), File.ReadAllText(Path.Combine(dir, "olthmsData.csv")));
 					Assert.Equal(File.ReadAllBytes(Path.Combine(themes, "green.gif")), File.ReadAllBytes(Path.Combine(dir, "cache/image1.gif")));
 					ListBox box = app.Do(p => app.Ctl("__movingnotesmod_themeform").Controls.OfType<ListBox>().Single());
@@ -71,6 +72,8 @@ namespace Telnorel.Tests
 					Assert.False(app.Do(p => box.Visible));
 					Assert.Null(app.Ctl("__movingnotesmod_themetable"));
 					app.NoErrors();
+					app.Click("__movingnotesmod_themedonebutton");
+					Assert.False(app.Do(p => app.Ctl("__movingnotesmod_themeform").Visible));
 
 					server.Kill();
 					server.WaitForExit();
