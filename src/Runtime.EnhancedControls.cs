@@ -217,12 +217,14 @@ namespace Telnorel.EnhancedControls
 		public void AddEvents() { CEnhancedObject.Wire(this, name); }
 		public void AddRunTimeEvent(string eventName, string subName) { CEnhancedObject.RunTimeEvent(this, name, eventName, subName); }
 
+		private static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
+
 		// Mono leaves out the text of a button less than 9 pixels taller than one line of its font
 		// (the 20-unit song rows); when the line fits the button, the button draws it itself.
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			if (Type.GetType("Mono.Runtime") != null && Font.Height > ClientSize.Height - 9 && Font.Height <= ClientSize.Height)
+			if (onMono && Font.Height > ClientSize.Height - 9 && Font.Height <= ClientSize.Height)
 				TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
 		}
 	}
