@@ -31,7 +31,7 @@ namespace Telnorel.Tests
 						.Invoke(levels, new object[] { new MouseEventArgs(MouseButtons.Left, 1, row.X + 5, row.Y + 5, 0) });
 				});
 			app.Wait(300);
-			Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+			app.NoErrors();
 			return app;
 		}
 
@@ -77,7 +77,7 @@ namespace Telnorel.Tests
 				}
 				Assert.Equal("0", C(app, "scorebox").Text);
 				Assert.Equal("0", C(app, "missbox").Text);
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			});
 		}
 
@@ -124,7 +124,7 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_donebutton");
 				Assert.False(C(app, "panel2").Visible);
 				Assert.True(Timer1(app));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			});
 		}
 
@@ -177,7 +177,7 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_staffsettingsdefault");
 				Assert.Equal(70, C(app, "redline").Left);
 				Assert.Equal("85", app.Field("var__movingnotesmod_rl2range"));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			});
 		}
 
@@ -207,7 +207,7 @@ namespace Telnorel.Tests
 				Assert.All(Enumerable.Range(1, 5), i => Assert.True(C(app, "sharp" + i).Visible));
 				app.Do(p => ((ComboBox)C(app, "combobox1")).SelectedIndex = 2);
 				Assert.Equal(new[] { true, true, false, false, false }, Enumerable.Range(1, 5).Select(i => C(app, "sharp" + i).Visible));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			});
 		}
 
@@ -248,7 +248,7 @@ namespace Telnorel.Tests
 				app.Answers.Enqueue("Yes");
 				app.Click("__movingnotesmod_homebutton1");
 				Assert.Same(app.Ctl("__usermodule_gamechooser"), app.Do(p => p.shownForm));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			});
 		}
 	}

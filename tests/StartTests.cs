@@ -18,7 +18,7 @@ namespace Telnorel.Tests
 				Assert.False(app.Do(p => app.Ctl("__usermodule_panel1").Visible));
 				app.Click("__usermodule_button5");
 				Assert.True(app.Do(p => app.Ctl("__usermodule_panel1").Visible));
-				Assert.DoesNotContain(app.Messages, m => m.Contains("An error occurred"));
+				app.NoErrors();
 			}
 		}
 
