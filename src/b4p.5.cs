@@ -429,8 +429,9 @@ namespace Telnorel
 					// the second path unchanged when that path is rooted.
 					System.IO.File.Copy(System.IO.Path.Combine(b4pdir , __movingnotesmod_opendialog1 .FileName), System.IO.Path.Combine(b4pdir , b4pdir + "\\songData.jr"),bool.Parse("true".ToLower(cul)));
 					}
-				// This runs after the dialog whether or not a file was copied.
+				// These run after the dialog whether or not a file was copied.
 				__movingnotesmod_levelchosen.Text = System.IO.Path.GetFileName(__movingnotesmod_opendialog1 .FileName);
+				__movingnotesmod_levellabel.Text = __movingnotesmod_levelchosen.Text;
 				return "";}catch(System.Exception e){ShowError(e, "_movingnotesmod_openfilebutton_click"); return "";}}
 
 		string __movingnotesmod_songlevelupbutton_click(){

@@ -11,8 +11,8 @@ namespace Telnorel
 		/// The game clock. Each tick moves the live notes left by faster design units, keeps the
 		/// beat, counts down the info panel, brings the next table1 row in at noteleft once the
 		/// previous note's length (timing ticks a quarter) has run out, and retires note lastnote
-		/// once it has passed the hit window: a miss if nobody hid it. After the last row the
-		/// level finishes.
+		/// once it was hit (hidden) or has passed the hit window: a miss if nobody hid it. After
+		/// the last row the level finishes.
 		/// </summary>
 		string __movingnotesmod_timer1_tick()
 		{
@@ -144,11 +144,11 @@ namespace Telnorel
 					var__movingnotesmod_notectr = ((var__movingnotesmod_timing == "" ? 0 : double.Parse(var__movingnotesmod_timing, cul)) * 4 / Math.Pow(2, ((int)double.Parse(_t, cul) - 1) % 4) * (double.Parse(_t, cul) > 4 ? 1.5 : 1)).ToString(cul);
 				}
 				var__movingnotesmod_notectr = ((var__movingnotesmod_notectr == "" ? 0 : double.Parse(var__movingnotesmod_notectr, cul)) - 1).ToString(cul);
-				// Note lastnote has passed the hit window: a miss unless it was hit (hidden). It
-				// leaves the staff with its lines and lyric, and the next note becomes lastnote.
+				// Note lastnote was hit (hidden) or has passed the hit window: a miss unless it was
+				// hit. It leaves the staff with its lines and lyric, and the next note becomes lastnote.
 				_n = var__movingnotesmod_lastnote;
 				_c = (Control)htControls["_" + Other.FixRuntimeControlName("note" + _n, "movingnotesmod").ToLower(cul)];
-				if (_c != null && ((double)(_c.Left / fixX)) < (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul)))
+				if (_c != null && (!_c.Visible || ((double)(_c.Left / fixX)) < (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul))))
 				{
 					if (_c.Visible)
 					{

@@ -161,10 +161,19 @@ namespace Telnorel.Tests
 				int left = app.Note("0").Left;
 				app.Wait(100);
 				Assert.True(app.Note("0").Left < left, "notes move right to left");
+				app.WaitFor(p => app.Note("0").Left / b4p.fixX < 130);   // a slower clock near the window, to tap twice between ticks
+				app.Click("__movingnotesmod_tempolight");
+				app.Type("__movingnotesmod_tempotextbox", "150");
+				app.Click("__movingnotesmod_playbutton");
 				Control hit = null;
-				app.WaitFor(p => (hit = app.TryHit(k => app.Click("__movingnotesmod_n" + k))) != null);
+				string key = null;
+				app.WaitFor(p => (hit = app.TryHit(k => app.Click("__movingnotesmod_n" + (key = k)))) != null);
 				Assert.Equal("-1", app.Text("__movingnotesmod_scorebox"));
 				Assert.False(hit.Visible);
+				left = hit.Left;
+				app.WaitFor(p => hit.IsDisposed || hit.Left != left);
+				app.Click("__movingnotesmod_n" + key);   // after a tick the hit note is gone: this tap is early for the next one
+				Assert.Equal("-2", app.Text("__movingnotesmod_scorebox"));
 				app.WaitFor(p => hit.IsDisposed);
 				Assert.Equal("0", app.Text("__movingnotesmod_missbox"));   // a hit note is no miss
 				app.Click("__movingnotesmod_tempolight");
@@ -172,7 +181,7 @@ namespace Telnorel.Tests
 				app.Type("__movingnotesmod_tempotextbox", "10");
 				app.Click("__movingnotesmod_playbutton");
 				Assert.True(((System.Windows.Forms.Timer)app.Field("__movingnotesmod_timer1")).Enabled);
-				app.WaitFor(p => app.Text("__movingnotesmod_missbox") == "1");
+				app.WaitFor(p => app.Text("__movingnotesmod_missbox") == "1", 120);
 				app.Click("__movingnotesmod_pausebutton");
 				string newest = app.Var("nnamer");
 				left = app.Note(newest).Left;

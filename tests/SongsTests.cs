@@ -55,6 +55,7 @@ namespace Telnorel.Tests
 					app.Answers.Enqueue("Open");
 					app.Click("__movingnotesmod_openfilebutton");
 					Assert.Equal("picked.jr", app.Text("__movingnotesmod_levelchosen"));
+					Assert.Equal("picked.jr", app.Text("__movingnotesmod_levellabel"));   // the score form's Level
 
 					app.Click("__movingnotesmod_homebutton3");
 					Assert.False(app.Ctl("__movingnotesmod_songlevels").Visible);
