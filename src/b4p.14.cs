@@ -41,8 +41,8 @@ namespace Telnorel
         // its length, and the first character of propName is dropped as well.
         note =          Other.UnfixModuleName(((IEnhancedControl)htControls["_" + Other.FixRuntimeControlName(Other.UnfixModuleName(sender.Substring(1, sender.Length - 1)), "movingnotesmod").ToLower(cul)]).propName.Substring(1, ((IEnhancedControl)htControls["_" + Other.FixRuntimeControlName(Other.UnfixModuleName(sender.Substring(1, sender.Length - 1)), "movingnotesmod").ToLower(cul)]).propName.Length - 1));
         // Only the length decides which characters form the row number. Length 5 reads index 4,
-        // and lengths 6 and 7 read indexes 4 and 5. Any other length leaves iterate at "0", so row
-        // 0 is read.
+        // length 6 reads indexes 4 and 5, and length 7 reads indexes 4 to 6. Any other length
+        // leaves iterate at "0", so row 0 is read.
         checker =       note.Length.ToString(cul);
         if(checker == "5")
           {
@@ -61,7 +61,7 @@ namespace Telnorel
             var__movingnotesmod_a1 =       note[4].ToString(cul);
             var__movingnotesmod_a2 =     note[5].ToString(cul);
             var__movingnotesmod_a3 =     note[6].ToString(cul);
-            iterate =           var__movingnotesmod_a1+var__movingnotesmod_a2;
+            iterate =           var__movingnotesmod_a1+var__movingnotesmod_a2+var__movingnotesmod_a3;
           }
           
        

@@ -466,17 +466,23 @@ namespace Telnorel
 	              // returns and before the level is aborted.
 	              __movingnotesmod_gamepause ();
 	              // These sleeps run on the UI thread and block it for 2000 + 4 × 1000 = 6000 ms,
-	              // during which the form handles no input.
+	              // during which the form handles no input. The text is drawn before each sleep,
+	              // so every countdown text shows while it waits.
+	              this.__movingnotesmod_infotext.Refresh ();
 	              System.Threading.Thread.Sleep ((int)(2000));
 	              this.__movingnotesmod_infotext.Text="Aborting... 5";
 	              ((Control) this.__movingnotesmod_panel9).Visible = bool.Parse("true".ToLower(cul));
 	              ((Control) this.__movingnotesmod_panel9).BringToFront ();
+	              this.__movingnotesmod_infotext.Refresh ();
 	              System.Threading.Thread.Sleep ((int)(1000));
 	              this.__movingnotesmod_infotext.Text="Aborting... 4";
+	              this.__movingnotesmod_infotext.Refresh ();
 	              System.Threading.Thread.Sleep ((int)(1000));
 	              this.__movingnotesmod_infotext.Text="Aborting... 3";
+	              this.__movingnotesmod_infotext.Refresh ();
 	              System.Threading.Thread.Sleep ((int)(1000));
 	              this.__movingnotesmod_infotext.Text="Aborting... 2";
+	              this.__movingnotesmod_infotext.Refresh ();
 	              System.Threading.Thread.Sleep ((int)(1000));
 	              this.__movingnotesmod_infotext.Text="Aborting... 1";
 	              this.__movingnotesmod_infotext.BackColor=Color.FromArgb(0,240,240);

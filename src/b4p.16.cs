@@ -465,7 +465,7 @@ namespace Telnorel
 			{
 				__movingnotesmod_redline.Left = (int)((((double) (__movingnotesmod_redline.Left / fixX) - 1) * fixX));
 				__movingnotesmod_redline2.Left = (int)((((double) (__movingnotesmod_redline2.Left / fixX) - 1) * fixX));
-				var__movingnotesmod_noteleft = ((var__movingnotesmod_noteleft == "" ? 0 : double.Parse(var__movingnotesmod_noteleft, cul)) + 1).ToString(cul);
+				var__movingnotesmod_noteleft = ((var__movingnotesmod_noteleft == "" ? 0 : double.Parse(var__movingnotesmod_noteleft, cul)) - 1).ToString(cul);
 				return "";
 			}
 			catch (Exception _ex)

@@ -148,7 +148,7 @@ namespace Telnorel
                 htControls["__movingnotesmod_reader"] = __movingnotesmod_reader;
                 CEnhancedObject.htShemotAzamim[__movingnotesmod_reader] = "__movingnotesmod_reader";
 
-                htStreams.Add("_movingnotesmod_c1", new CStreamRandom(System.IO.Path.Combine(b4pdir, var__movingnotesmod_localfile), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite));
+                htStreams.Add("_movingnotesmod_c1", new CStreamRandom(System.IO.Path.Combine(b4pdir, var__movingnotesmod_localfile), System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite));
 
                 if (htControls["__movingnotesmod_writer"] != null)
                 {
@@ -178,6 +178,11 @@ namespace Telnorel
             }
             catch (System.Exception ex)
             {
+                if (htStreams.Contains("_movingnotesmod_c1"))
+                {
+                    ((IStream)htStreams["_movingnotesmod_c1"]).Close();
+                    htStreams.Remove("_movingnotesmod_c1");
+                }
                 ShowError(ex, "_movingnotesmod_downloadfile");
                 return "";
             }
@@ -304,8 +309,8 @@ namespace Telnorel
                     }
                     else
                     {
-                        __movingnotesmod_gclef.Top = (int)((double)noteTable.GetCell("settings", 9, false) * fixY);
-                        __movingnotesmod_gclef.Top = (int)(((double)(mainStaff.Top / fixY) - (double)noteTable.GetCell("settings", 9, false)) * fixY);
+                        __movingnotesmod_gclef.Top = (int)((double)noteTable.GetCell("settings", 4, false) * fixY);
+                        __movingnotesmod_gclef.Top = (int)(((double)(mainStaff.Top / fixY) - (double)noteTable.GetCell("settings", 4, false)) * fixY);
                     }
                     __movingnotesmod_gclef.Width = (int)((double)noteTable.GetCell("settings", 5, false) * fixX);
                     __movingnotesmod_gclef.Height = (int)((double)noteTable.GetCell("settings", 6, false) * fixY);

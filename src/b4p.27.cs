@@ -237,7 +237,7 @@ namespace Telnorel
 						// s3 is the shift that would bring the selected note to x 60 in unscaled
 						// units: a note at 185 gives -125.
 						s3 = ((double)(((CEnhancedImageButton)htControls["_"+Telnorel.Other.FixRuntimeControlName("nota"+((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Left/fixX)*(-1) + (60)).ToString(cul);
-						if ((!(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count >= 0))==true)
+						if ((!(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count == 0))==true)
 						{
 							((CEnhancedImageButton)htControls["_"+Telnorel.Other.FixRuntimeControlName("nota"+((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).ForeColor = Color.FromArgb(-16776961);
 							if ((double)(((CEnhancedImageButton)htControls["_"+Telnorel.Other.FixRuntimeControlName("nota"+((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)double.Parse(__movingnotesmod_navnote.Text, cul), true), "movingnotesmod").ToLower(cul)]).Left/fixX) < (60))

@@ -126,6 +126,9 @@ namespace Telnorel
 				__usermodule_table2.AddCol(typeof(string), "date", (int)((((double)(40)) * fixX)), false);
 				__usermodule_table2.AddCol(typeof(string), "level", (int)((((double)(40)) * fixX)), false);
 				__usermodule_table2.AddCol(typeof(string), "id", (int)((((double)(40)) * fixX)), false);
+				// The list ranks by skill's value as a number, so a skill of 10 comes above 9.
+				__usermodule_table2.dataTable.Locale = cul;
+				__usermodule_table2.dataTable.Columns.Add("skillvalue", typeof(double), "Convert(skill, 'System.Double')");
 				// The count comes from table1's view. An empty file gives "0", and the loop below
 				// then never runs.
 				var__usermodule_rowcount = ((__usermodule_table1.dataTable.DefaultView.Count)).ToString(cul);
@@ -142,8 +145,8 @@ namespace Telnorel
 					// comparable with rowcount.
 					var__usermodule_rowctrl = ((((var__usermodule_rowctrl == "" ? 0d : double.Parse(var__usermodule_rowctrl, cul))) + (1))).ToString(cul);
 				}
-				// table2 is sorted separately with the same text ordering as table1.
-				__usermodule_table2.dataTable.DefaultView.Sort = "skill DESC";
+				// table2 is sorted separately, by skill as a number.
+				__usermodule_table2.dataTable.DefaultView.Sort = "skillvalue DESC";
 				((int)System.Windows.Forms.MessageBox.Show("Please avoid frequent screen rotations to avoid conflicts and errors in program.", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1)).ToString(cul);
 				// Returns "" on both the success and the error path, so callers cannot tell them
 				// apart by the return value.

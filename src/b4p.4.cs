@@ -261,7 +261,7 @@ namespace Telnorel
 					// Both tables go back to skill order after the insert, so the new player at
 					// skill 0 sorts among the others.
 					__usermodule_table1.dataTable.DefaultView.Sort = "skill DESC";
-					__usermodule_table2.dataTable.DefaultView.Sort = "skill DESC";
+					__usermodule_table2.dataTable.DefaultView.Sort = "skillvalue DESC";
 				}
 				return "";
 			}

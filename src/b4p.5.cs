@@ -219,9 +219,9 @@ namespace Telnorel
 				__usermodule_panel9.Top = (int)((0) * fixY);
 				__usermodule_panel9.Width = (int)(((double)(__usermodule_panel1.Width/fixX))* fixX);
 				__usermodule_panel9.BringToFront();
-				// The old scrollbar's entry is removed before a new one replaces it, so opening
-				// help again does not leave a stale entry in htShemotAzamim.
-				if(htControls["__usermodule_scrollbar1"] != null) {CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_scrollbar1"]);}
+				// The old scrollbar's entry is removed and the bar disposed before a new one
+				// replaces it, so opening help again leaves no stale entry or bar behind.
+				if(htControls["__usermodule_scrollbar1"] != null) {CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_scrollbar1"]); __usermodule_scrollbar1.Dispose();}
 				// The scrollbar is 15 units wide and sits against the right edge of panel1's
 				// width, spanning its full height.
 				__usermodule_scrollbar1 = new ScrollBar.ScrollBar((System.Windows.Forms.Control)CEnhancedObject.GetControlStringOrRef("usermodule","Form1"), (int)((((double)(__usermodule_panel1.Width/fixX)-15)) * fixX), (int)((0) * fixY), (int)((15) * fixX), (int)((((double)(__usermodule_panel1.Height/fixY)))* fixY),bool.Parse("true".ToLower(cul)));

@@ -51,6 +51,7 @@ namespace Telnorel
                 if (htControls[__btrval] != null)
                 {
                     CEnhancedObject.htShemotAzamim.Remove(htControls[__btrval]);
+                    ((bList)htControls[__btrval]).Dispose();
                 }
                 htControls[__btrval] = new bList(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "mNLevChooser"));
                 CEnhancedObject.htShemotAzamim[((bList)htControls[__btrval])] = __btrval;

@@ -226,8 +226,8 @@ if((string)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCe
 __movingnotesmod_gclef.Top = (int)(((((double)(((Control)__movingnotesmod_mainstaff).Top/fixY))+((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(4),bool.Parse((false).ToString(cul)))))*fixY));
 }
 else{
-__movingnotesmod_gclef.Top = (int)(((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(9),bool.Parse((false).ToString(cul)))*fixY));
-__movingnotesmod_gclef.Top = (int)(((((double)(((Control)__movingnotesmod_mainstaff).Top/fixY))-((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(9),bool.Parse((false).ToString(cul)))))*fixY));
+__movingnotesmod_gclef.Top = (int)(((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(4),bool.Parse((false).ToString(cul)))*fixY));
+__movingnotesmod_gclef.Top = (int)(((((double)(((Control)__movingnotesmod_mainstaff).Top/fixY))-((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(4),bool.Parse((false).ToString(cul)))))*fixY));
 }
 __movingnotesmod_gclef.Width = (int)(((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(5),bool.Parse((false).ToString(cul)))*fixX));
 __movingnotesmod_gclef.Height = (int)(((double)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(6),bool.Parse((false).ToString(cul)))*fixY));

@@ -36,5 +36,6 @@ namespace ScrollBar
         public bool Visible { get { return bar.Visible; } set { bar.Visible = value; } }
 
         public void BringToFront() { bar.BringToFront(); }
+        public void Dispose() { bar.Dispose(); }
     }
 }

@@ -28,12 +28,12 @@ namespace Telnorel.Tests
 
 		private static string players;
 
-		/// <summary>Starts the program with the players file it ships with.</summary>
-		public static App Start()
+		/// <summary>Starts the program with the players file it ships with, and morePlayers rows after them.</summary>
+		public static App Start(string morePlayers = "")
 		{
 			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mNUsersData.csv");
 			players = players ?? File.ReadAllText(file);
-			File.WriteAllText(file, players);
+			File.WriteAllText(file, players + morePlayers);
 			App app = new App();
 			ManualResetEvent ready = new ManualResetEvent(false);
 			app.ui = new Thread(() =>

@@ -44,6 +44,7 @@ namespace Telnorel.Tests
 				Assert.Equal(new[] { "12 6" }, Rows(app));
 				Assert.Null(app.Ctl("__movingnotesmod_nota0"));
 				Assert.True(app.Ctl("__movingnotesmod_nota1").Left < left);
+				Assert.Equal(-16776961, app.Ctl("__movingnotesmod_nota1").ForeColor.ToArgb());   // the note left selected is lit
 				app.Click("__movingnotesmod_navright");
 				app.Click("__movingnotesmod_n5");
 				Assert.Equal(new[] { "12 6", "5 3" }, Rows(app));

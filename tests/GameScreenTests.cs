@@ -156,6 +156,7 @@ namespace Telnorel.Tests
 			{
 				app.Click("__movingnotesmod_staffsettings");
 				Assert.True(C(app, "panel4").Visible);
+				double noteleft = double.Parse((string)app.Field("var__movingnotesmod_noteleft"));
 				app.Click("__movingnotesmod_rlrightloc");
 				app.Click("__movingnotesmod_rlrightloc");
 				app.Click("__movingnotesmod_rlleftloc");
@@ -164,6 +165,7 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_rlwidthdec");
 				Assert.Equal(71, C(app, "redline").Left);
 				Assert.Equal(87, C(app, "redline2").Left);
+				Assert.Equal((noteleft + 1).ToString(), app.Field("var__movingnotesmod_noteleft"));   // notes enter where the lines moved
 				Image before = app.Do(p => ((PictureBox)C(app, "mainstaff")).Image);
 				app.Click("__movingnotesmod_staffcheckbox2");
 				Assert.True(((CheckBox)C(app, "staffcheckbox2")).Checked);
@@ -196,6 +198,12 @@ namespace Telnorel.Tests
 				app.Click("__movingnotesmod_gclefset");
 				Assert.Equal("&", C(app, "gclef").Text);
 				Assert.Equal(C(app, "mainstaff").Top, C(app, "gclef").Top);
+				// A treble clef whose settings row 3 is not "0" sits row 4's offset above the staff.
+				CEnhancedTable whole = (CEnhancedTable)app.Ctl("__movingnotesmod_wholenotetable");
+				app.Do(p => { whole.SetCell("settings", 3, "1"); whole.SetCell("settings", 4, "5"); });
+				app.Click("__movingnotesmod_changeclef");
+				app.Click("__movingnotesmod_gclefset");
+				Assert.Equal(C(app, "mainstaff").Top - 5, C(app, "gclef").Top);
 				// Level 1 draws pitches 1-3; key 6 raises 1 and 2 to 14 and 15, on the last row too.
 				CEnhancedTable notes = (CEnhancedTable)app.Ctl("__movingnotesmod_table1");
 				int last = app.Do(p => notes.dataTable.DefaultView.Count - 1);

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telnorel.EnhancedControls;
@@ -232,8 +233,13 @@ namespace Telnorel.Tests
 		{
 			using (App app = Level1("J15", "100"))
 			{
+				// The countdown is drawn while it runs, not only once it is over.
+				System.Collections.Generic.List<string> painted = new System.Collections.Generic.List<string>();
+				app.Do(p => app.Ctl("__movingnotesmod_infotext").Paint += (s, e) => painted.Add(((Control)s).Text));
 				for (int i = 0; i < 15; i++)
 					app.Click("__movingnotesmod_n13");
+				Assert.Contains("Aborting... 5", painted);
+				Assert.Contains("Aborting... 2", painted);
 				Assert.Equal("Aborting... 1", app.Text("__movingnotesmod_infotext"));
 				Assert.True(app.Ctl("__movingnotesmod_mnlevchooser").Visible);
 				Assert.True(app.Ctl("__movingnotesmod_panel11").Visible);
@@ -275,6 +281,25 @@ namespace Telnorel.Tests
 				Assert.True(app.Ctl("__movingnotesmod_panel9").Visible);
 				app.NoErrors();
 			}
+			// Note 100 of a long song names its own row's pitch, E, not row 10's C.
+			string song = Path.Combine(SongsTests.Songs, "zzlong.jr");
+			File.WriteAllText(song, "nType,nPitch,settings,lyrics\r\n" + string.Concat(Enumerable.Range(0, 101).Select(i => "3," + (i == 100 ? 3 : 1) + "," + (i == 4 ? "1" : "") + ",la\r\n")));
+			try
+			{
+				using (App app = Game.NewPlayer("J17b"))
+				{
+					app.Choose("2");
+					app.Click("__movingnotesmod_levimagebutton" + SongsTests.Row(app, "zzlong.jr"));
+					app.Click("__movingnotesmod_songlevelsgo");
+					app.Click("__movingnotesmod_gclefset");
+					app.StartClock("1", "25");
+					app.WaitFor(p => p.htControls["__movingnotesmod_note100"] != null, 120);
+					app.Click("__movingnotesmod_note100");
+					Assert.Equal("you pressed E ", app.Text("__movingnotesmod_infotext"));
+					Assert.Equal(Color.Blue.ToArgb(), app.Ctl("__movingnotesmod_n3").BackColor.ToArgb());
+				}
+			}
+			finally { File.Delete(song); }
 		}
 	}
 }

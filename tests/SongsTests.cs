@@ -9,10 +9,10 @@ namespace Telnorel.Tests
 {
 	public class SongsTests
 	{
-		static string Songs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Songs");
+		internal static string Songs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Songs");
 
 		/// <summary>Index of the song list row that shows file.</summary>
-		static int Row(App app, string file)
+		internal static int Row(App app, string file)
 		{
 			return app.Do(p => Enumerable.Range(0, ((System.Collections.ArrayList)app.Field("__movingnotesmod_arraylist1")).Count).First(i => ((Control)p.htControls["__movingnotesmod_levimagebutton" + i]).Text == file));
 		}

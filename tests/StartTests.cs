@@ -9,10 +9,11 @@ namespace Telnorel.Tests
 		[Fact]
 		public void J1StartShowsPlayersBySkillAndSplashHidesAndShows()
 		{
-			using (App app = App.Start())
+			// Skills rank as numbers: 9.00 comes below 82.50 and 64.00.
+			using (App app = App.Start("Nina,5,9.00,01/01/2024,1,4\r\n"))
 			{
 				Assert.Equal(100, app.Do(p => ((ProgressBar.ProgressBar)p.htControls["__usermodule_loader"]).Value));
-				Assert.Equal(new[] { "Anna", "Ben", "Guest" }, app.Do(p => Enumerable.Range(0, 3).Select(i => (string)((Telnorel.EnhancedControls.CEnhancedTable)p.htControls["__usermodule_table2"]).GetCell("name", i, true)).ToArray()));
+				Assert.Equal(new[] { "Anna", "Ben", "Nina", "Guest" }, app.Do(p => Enumerable.Range(0, 4).Select(i => (string)((Telnorel.EnhancedControls.CEnhancedTable)p.htControls["__usermodule_table2"]).GetCell("name", i, true)).ToArray()));
 				Assert.True(app.Ctl("__usermodule_panel1").Visible);
 				app.Click("__usermodule_imagebutton1");
 				Assert.False(app.Do(p => app.Ctl("__usermodule_panel1").Visible));

@@ -50,8 +50,10 @@ namespace Telnorel.Tests
 		{
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
 			string themes = Path.Combine(dir, "../../../../stubs/themeserver/themes");
-			foreach (string file in new[] { "olthmsData.csv", "cache/image0.gif", "cache/image1.gif" })
+			foreach (string file in new[] { "cache/image0.gif", "cache/image1.gif" })
 				File.Delete(Path.Combine(dir, file));
+			// An older, longer list is replaced, not overwritten in part.
+			File.WriteAllText(Path.Combine(dir, "olthmsData.csv"), File.ReadAllText(Path.Combine(themes, "olthmsData.csv")) + new string('x', 500));
 			Process server = Process.Start(new ProcessStartInfo("python3", "-u \"" + Path.Combine(themes, "../server.py") + "\" 0") { UseShellExecute = false, RedirectStandardOutput = true });
 			// Mono reads http_proxy once, at the process's first web request, so it is set before.
 			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine().Split(':').Last());
