@@ -18,7 +18,7 @@ namespace Telnorel.EnhancedControls
 	public class CEnhancedObject
 	{
 		internal static b4p program;
-		public Hashtable htShemotAzamim = new Hashtable();
+		public Hashtable htObjectNames = new Hashtable();
 		private Hashtable runTimeEvents = new Hashtable();
 
 		public CEnhancedObject() { }
@@ -35,15 +35,15 @@ namespace Telnorel.EnhancedControls
 
 		// Handler for the events of outside objects: the event is the one of sender's events
 		// that holds this handler.
-		public void MetapelEruim(object sender, EventArgs e)
+		public void HandleEvent(object sender, EventArgs e)
 		{
 			foreach (EventInfo ev in sender.GetType().GetEvents())
 			{
 				FieldInfo field = sender.GetType().GetField(ev.Name, BindingFlags.Instance | BindingFlags.NonPublic);
 				Delegate handlers = field == null ? null : field.GetValue(sender) as Delegate;
-				if (handlers != null && Array.Exists(handlers.GetInvocationList(), d => d.Method.Name == "MetapelEruim"))
+				if (handlers != null && Array.Exists(handlers.GetInvocationList(), d => d.Method.Name == nameof(HandleEvent)))
 				{
-					Raise((string)htShemotAzamim[sender], ev.Name.ToLower(CultureInfo.InvariantCulture));
+					Raise((string)htObjectNames[sender], ev.Name.ToLower(CultureInfo.InvariantCulture));
 					return;
 				}
 			}
@@ -51,7 +51,7 @@ namespace Telnorel.EnhancedControls
 
 		public void AddEventsForUnknownControls(object ctl, string name)
 		{
-			htShemotAzamim[ctl] = name;
+			htObjectNames[ctl] = name;
 			foreach (EventInfo ev in ctl.GetType().GetEvents())
 				if (ev.EventHandlerType == typeof(EventHandler))
 				{
@@ -62,7 +62,7 @@ namespace Telnorel.EnhancedControls
 
 		public void AddRunTimeEvent(object ctl, string name, string eventName, string subName)
 		{
-			if (!(ctl is IEnhancedControl) && !htShemotAzamim.ContainsKey(ctl))
+			if (!(ctl is IEnhancedControl) && !htObjectNames.ContainsKey(ctl))
 				AddEventsForUnknownControls(ctl, name);
 			runTimeEvents[(name + "_" + eventName).ToLower(CultureInfo.InvariantCulture)] = subName;
 		}

@@ -23,11 +23,11 @@ namespace Telnorel
 		__movingnotesmod_gameform.Enabled = bool.Parse("false".ToLower(cul));
 		__movingnotesmod_loaderpanel.Visible = bool.Parse("true".ToLower(cul));
 		__movingnotesmod_loaderpanel.BringToFront();
-		// htControls maps name to control and htShemotAzamim maps control to name. The old
+		// htControls maps name to control and htObjectNames maps control to name. The old
 		// control's reverse entry is removed before it is replaced, so a repeated setup leaves no
 		// stale name behind.
-		if (htControls["__movingnotesmod_progressbar"] != null) {CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_progressbar"]);}__movingnotesmod_progressbar = new ProgressBar.ProgressBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "loaderPanel"), (int)((double)(0)*fixX), (int)((double)(25)*fixY), (int)(((double)(__movingnotesmod_loaderpanel.Width / fixX))*fixX),
-		(int)((double)(10)*fixY));htControls["__movingnotesmod_progressbar"] = __movingnotesmod_progressbar;CEnhancedObject.htShemotAzamim[__movingnotesmod_progressbar] = "__movingnotesmod_progressbar";__movingnotesmod_progressbar.Value = Int32.Parse("0".ToLower(cul));
+		if (htControls["__movingnotesmod_progressbar"] != null) {CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_progressbar"]);}__movingnotesmod_progressbar = new ProgressBar.ProgressBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "loaderPanel"), (int)((double)(0)*fixX), (int)((double)(25)*fixY), (int)(((double)(__movingnotesmod_loaderpanel.Width / fixX))*fixX),
+		(int)((double)(10)*fixY));htControls["__movingnotesmod_progressbar"] = __movingnotesmod_progressbar;CEnhancedObject.htObjectNames[__movingnotesmod_progressbar] = "__movingnotesmod_progressbar";__movingnotesmod_progressbar.Value = Int32.Parse("0".ToLower(cul));
 		__movingnotesmod_progressbar.Minimum = Int32.Parse("0".ToLower(cul));
 		__movingnotesmod_progressbar.Maximum = Int32.Parse("100".ToLower(cul));
 		__movingnotesmod_image7.Width = (int)(((double)((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width) / fixX)) * fixX);
@@ -93,9 +93,9 @@ namespace Telnorel
 		__movingnotesmod_panel8.Top = (int)((((double)(__movingnotesmod_panel1.Top / fixY)) - ((double)(__movingnotesmod_panel8.Height / fixY))) * fixY);
 		__movingnotesmod_image15.Left = (int)((((double)(__movingnotesmod_panel8.Width / fixX)) - ((double)(__movingnotesmod_image15.Width / fixX))) * fixX);
 		// The tempo slider goes inside Panel10 at (5, 30), 100 by 10. Its ValueChanged goes to the
-		// shared handler MetapelEruim, which tells sources apart by their htShemotAzamim names.
-		if (htControls["__movingnotesmod_trackbar1"] != null) {CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_trackbar1"]);}__movingnotesmod_trackbar1 = new TrackBar.TrackBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "Panel10"), (int)((double)(5)*fixX), (int)((double)(30)*fixY), (int)((double)(100)*fixX),
-		(int)((double)(10)*fixY), bool.Parse("false".ToLower(cul)));htControls["__movingnotesmod_trackbar1"] = __movingnotesmod_trackbar1;CEnhancedObject.htShemotAzamim[__movingnotesmod_trackbar1] = "__movingnotesmod_trackbar1";__movingnotesmod_trackbar1.ValueChanged += new System.EventHandler(CEnhancedObject.MetapelEruim);
+		// shared handler HandleEvent, which tells sources apart by their htObjectNames names.
+		if (htControls["__movingnotesmod_trackbar1"] != null) {CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_trackbar1"]);}__movingnotesmod_trackbar1 = new TrackBar.TrackBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "Panel10"), (int)((double)(5)*fixX), (int)((double)(30)*fixY), (int)((double)(100)*fixX),
+		(int)((double)(10)*fixY), bool.Parse("false".ToLower(cul)));htControls["__movingnotesmod_trackbar1"] = __movingnotesmod_trackbar1;CEnhancedObject.htObjectNames[__movingnotesmod_trackbar1] = "__movingnotesmod_trackbar1";__movingnotesmod_trackbar1.ValueChanged += new System.EventHandler(CEnhancedObject.HandleEvent);
 		// Minimum and Maximum are set before Value, so 150 already falls inside the 20 to 300
 		// range.
 		__movingnotesmod_trackbar1.Minimum = Int32.Parse("20".ToLower(cul));
@@ -119,8 +119,8 @@ namespace Telnorel
 		__movingnotesmod_gamepause();
 		// The scroll bar starts at panel1's current position, spans the full form width and is 15
 		// high. The loop below moves it along with panel1.
-		if (htControls["__movingnotesmod_bar1"] != null) {CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_bar1"]);}__movingnotesmod_bar1 = new ScrollBar.ScrollBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "gameForm"), (int)(((double)(__movingnotesmod_panel1.Left / fixX))*fixX), (int)(((double)(__movingnotesmod_panel1.Top / fixY))*fixY), (int)(((var__movingnotesmod_fwidth) == "" ? 0d : Double.Parse(var__movingnotesmod_fwidth, cul))*fixX),
-		(int)((double)(15)*fixY), bool.Parse("false".ToLower(cul)));htControls["__movingnotesmod_bar1"] = __movingnotesmod_bar1;CEnhancedObject.htShemotAzamim[__movingnotesmod_bar1] = "__movingnotesmod_bar1";__movingnotesmod_bar1.ValueChanged += new System.EventHandler(CEnhancedObject.MetapelEruim);
+		if (htControls["__movingnotesmod_bar1"] != null) {CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_bar1"]);}__movingnotesmod_bar1 = new ScrollBar.ScrollBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "gameForm"), (int)(((double)(__movingnotesmod_panel1.Left / fixX))*fixX), (int)(((double)(__movingnotesmod_panel1.Top / fixY))*fixY), (int)(((var__movingnotesmod_fwidth) == "" ? 0d : Double.Parse(var__movingnotesmod_fwidth, cul))*fixX),
+		(int)((double)(15)*fixY), bool.Parse("false".ToLower(cul)));htControls["__movingnotesmod_bar1"] = __movingnotesmod_bar1;CEnhancedObject.htObjectNames[__movingnotesmod_bar1] = "__movingnotesmod_bar1";__movingnotesmod_bar1.ValueChanged += new System.EventHandler(CEnhancedObject.HandleEvent);
 		__movingnotesmod_bar1.LargeChange = Int32.Parse("20".ToLower(cul));
 		__movingnotesmod_bar1.SmallChange = Int32.Parse("5".ToLower(cul));
 		__movingnotesmod_bar1.Visible = bool.Parse("false".ToLower(cul));

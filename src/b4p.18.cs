@@ -42,21 +42,21 @@ namespace Telnorel
 
                 if (htControls["__movingnotesmod_list"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_list"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_list"]);
                     __movingnotesmod_list.Dispose();
                 }
                 __movingnotesmod_list = new bControls.bList((WinForms.Control)CEnhancedObject.GetControlStringOrRef("movingnotesmod", "themeForm"));
                 htControls["__movingnotesmod_list"] = __movingnotesmod_list;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_list] = "__movingnotesmod_list";
-                __movingnotesmod_list.Click += new System.EventHandler(CEnhancedObject.MetapelEruim);
+                CEnhancedObject.htObjectNames[__movingnotesmod_list] = "__movingnotesmod_list";
+                __movingnotesmod_list.Click += new System.EventHandler(CEnhancedObject.HandleEvent);
 
                 if (htControls["__movingnotesmod_item"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_item"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_item"]);
                 }
                 __movingnotesmod_item = new bControls.bListItem();
                 htControls["__movingnotesmod_item"] = __movingnotesmod_item;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_item] = "__movingnotesmod_item";
+                CEnhancedObject.htObjectNames[__movingnotesmod_item] = "__movingnotesmod_item";
 
                 __movingnotesmod_list.ItemHeight = 50;
                 __movingnotesmod_list.Top = (int)(45d * fixY);
@@ -91,19 +91,19 @@ namespace Telnorel
             {
                 if (htControls["__movingnotesmod_response"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_response"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_response"]);
                 }
                 __movingnotesmod_response = new HTTP.WebResponse();
                 htControls["__movingnotesmod_response"] = __movingnotesmod_response;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_response] = "__movingnotesmod_response";
+                CEnhancedObject.htObjectNames[__movingnotesmod_response] = "__movingnotesmod_response";
 
                 if (htControls["__movingnotesmod_request"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_request"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_request"]);
                 }
                 __movingnotesmod_request = new HTTP.WebRequest(var__movingnotesmod_url);
                 htControls["__movingnotesmod_request"] = __movingnotesmod_request;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_request] = "__movingnotesmod_request";
+                CEnhancedObject.htObjectNames[__movingnotesmod_request] = "__movingnotesmod_request";
 
                 __movingnotesmod_response.Value = __movingnotesmod_request.GetResponse();
                 string text = __movingnotesmod_response.GetString();
@@ -123,40 +123,40 @@ namespace Telnorel
             {
                 if (htControls["__movingnotesmod_response"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_response"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_response"]);
                 }
                 __movingnotesmod_response = new HTTP.WebResponse();
                 htControls["__movingnotesmod_response"] = __movingnotesmod_response;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_response] = "__movingnotesmod_response";
+                CEnhancedObject.htObjectNames[__movingnotesmod_response] = "__movingnotesmod_response";
 
                 if (htControls["__movingnotesmod_request"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_request"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_request"]);
                 }
                 __movingnotesmod_request = new HTTP.WebRequest(var__movingnotesmod_url);
                 htControls["__movingnotesmod_request"] = __movingnotesmod_request;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_request] = "__movingnotesmod_request";
+                CEnhancedObject.htObjectNames[__movingnotesmod_request] = "__movingnotesmod_request";
 
                 __movingnotesmod_response.Value = __movingnotesmod_request.GetResponse();
                 WinForms.MessageBox.Show("Download size: " + __movingnotesmod_response.ContentLength.ToString(cul), "", WinForms.MessageBoxButtons.OK, WinForms.MessageBoxIcon.Question, WinForms.MessageBoxDefaultButton.Button1);
 
                 if (htControls["__movingnotesmod_reader"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_reader"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_reader"]);
                 }
                 __movingnotesmod_reader = new BinaryFile.BinaryFile(__movingnotesmod_response.GetStream(), true);
                 htControls["__movingnotesmod_reader"] = __movingnotesmod_reader;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_reader] = "__movingnotesmod_reader";
+                CEnhancedObject.htObjectNames[__movingnotesmod_reader] = "__movingnotesmod_reader";
 
                 htStreams.Add("_movingnotesmod_c1", new CStreamRandom(System.IO.Path.Combine(b4pdir, var__movingnotesmod_localfile), System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite));
 
                 if (htControls["__movingnotesmod_writer"] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_writer"]);
+                    CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_writer"]);
                 }
                 __movingnotesmod_writer = new BinaryFile.BinaryFile((System.IO.Stream)htStreams["_movingnotesmod_c1"], false);
                 htControls["__movingnotesmod_writer"] = __movingnotesmod_writer;
-                CEnhancedObject.htShemotAzamim[__movingnotesmod_writer] = "__movingnotesmod_writer";
+                CEnhancedObject.htObjectNames[__movingnotesmod_writer] = "__movingnotesmod_writer";
 
                 var__movingnotesmod_buffer = new byte[4096];
                 int count = __movingnotesmod_reader.ReadBytes(var__movingnotesmod_buffer, 4096);

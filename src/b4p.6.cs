@@ -275,60 +275,60 @@ namespace Telnorel
 				// holds only the current instance. Each screen below repeats this pattern.
 				if (htControls[("__movingnotesmod_formlib1")] != null)
 				{
-					CEnhancedObject.htShemotAzamim.Remove (htControls[("__movingnotesmod_formlib1")]);
+					CEnhancedObject.htObjectNames.Remove (htControls[("__movingnotesmod_formlib1")]);
 				}
 				__movingnotesmod_formlib1 = new FormLib.FormLib ((Form) CEnhancedObject.GetControlStringOrRef ("movingnotesmod", "gameForm"), this);
 				htControls[("__movingnotesmod_formlib1")] = __movingnotesmod_formlib1;
-				CEnhancedObject.htShemotAzamim[__movingnotesmod_formlib1] = "__movingnotesmod_formlib1";
+				CEnhancedObject.htObjectNames[__movingnotesmod_formlib1] = "__movingnotesmod_formlib1";
 
 				if (htControls[("__movingnotesmod_screen3")] != null)
 				{
-					CEnhancedObject.htShemotAzamim.Remove (htControls[("__movingnotesmod_screen3")]);
+					CEnhancedObject.htObjectNames.Remove (htControls[("__movingnotesmod_screen3")]);
 				}
 				// This wraps the same gameForm as formlib1, but only this one gets the Resize
 				// handler and FullScreen.
 				__movingnotesmod_screen3 = new FormLib.FormLib ((Form) CEnhancedObject.GetControlStringOrRef ("movingnotesmod", "gameForm"), this);
 				htControls[("__movingnotesmod_screen3")] = __movingnotesmod_screen3;
-				CEnhancedObject.htShemotAzamim[__movingnotesmod_screen3] = "__movingnotesmod_screen3";
-				__movingnotesmod_screen3.Resize += new EventHandler (CEnhancedObject.MetapelEruim);
+				CEnhancedObject.htObjectNames[__movingnotesmod_screen3] = "__movingnotesmod_screen3";
+				__movingnotesmod_screen3.Resize += new EventHandler (CEnhancedObject.HandleEvent);
 				// cPPC must parse as a boolean. Any other value throws, the catch runs, and the
 				// screens after this one are not rebuilt.
 				__movingnotesmod_screen3.FullScreen (bool.Parse (cPPC.ToLower (cul)));
 
 				if (htControls[("__movingnotesmod_screen4")] != null)
 				{
-					CEnhancedObject.htShemotAzamim.Remove (htControls[("__movingnotesmod_screen4")]);
+					CEnhancedObject.htObjectNames.Remove (htControls[("__movingnotesmod_screen4")]);
 				}
 				__movingnotesmod_screen4 = new FormLib.FormLib ((Form) CEnhancedObject.GetControlStringOrRef ("movingnotesmod", "mnLevChooser"), this);
 				htControls[("__movingnotesmod_screen4")] = __movingnotesmod_screen4;
-				CEnhancedObject.htShemotAzamim[__movingnotesmod_screen4] = "__movingnotesmod_screen4";
+				CEnhancedObject.htObjectNames[__movingnotesmod_screen4] = "__movingnotesmod_screen4";
 				__movingnotesmod_screen4.FullScreen (bool.Parse (cPPC.ToLower (cul)));
 
 				if (htControls[("__movingnotesmod_screen5")] != null)
 				{
-					CEnhancedObject.htShemotAzamim.Remove (htControls[("__movingnotesmod_screen5")]);
+					CEnhancedObject.htObjectNames.Remove (htControls[("__movingnotesmod_screen5")]);
 				}
 				__movingnotesmod_screen5 = new FormLib.FormLib ((Form) CEnhancedObject.GetControlStringOrRef ("movingnotesmod", "SongLevels"), this);
 				htControls[("__movingnotesmod_screen5")] = __movingnotesmod_screen5;
-				CEnhancedObject.htShemotAzamim[__movingnotesmod_screen5] = "__movingnotesmod_screen5";
+				CEnhancedObject.htObjectNames[__movingnotesmod_screen5] = "__movingnotesmod_screen5";
 				__movingnotesmod_screen5.FullScreen (bool.Parse (cPPC.ToLower (cul)));
 
 				if (htControls[("__movingnotesmod_screen6")] != null)
 				{
-					CEnhancedObject.htShemotAzamim.Remove (htControls[("__movingnotesmod_screen6")]);
+					CEnhancedObject.htObjectNames.Remove (htControls[("__movingnotesmod_screen6")]);
 				}
 				__movingnotesmod_screen6 = new FormLib.FormLib ((Form) CEnhancedObject.GetControlStringOrRef ("movingnotesmod", "scoreForm"), this);
 				htControls[("__movingnotesmod_screen6")] = __movingnotesmod_screen6;
-				CEnhancedObject.htShemotAzamim[__movingnotesmod_screen6] = "__movingnotesmod_screen6";
+				CEnhancedObject.htObjectNames[__movingnotesmod_screen6] = "__movingnotesmod_screen6";
 				__movingnotesmod_screen6.FullScreen (bool.Parse (cPPC.ToLower (cul)));
 
 				if (htControls[("__movingnotesmod_screen7")] != null)
 				{
-					CEnhancedObject.htShemotAzamim.Remove (htControls[("__movingnotesmod_screen7")]);
+					CEnhancedObject.htObjectNames.Remove (htControls[("__movingnotesmod_screen7")]);
 				}
 				__movingnotesmod_screen7 = new FormLib.FormLib ((Form) CEnhancedObject.GetControlStringOrRef ("movingnotesmod", "ThemeForm"), this);
 				htControls[("__movingnotesmod_screen7")] = __movingnotesmod_screen7;
-				CEnhancedObject.htShemotAzamim[__movingnotesmod_screen7] = "__movingnotesmod_screen7";
+				CEnhancedObject.htObjectNames[__movingnotesmod_screen7] = "__movingnotesmod_screen7";
 				__movingnotesmod_screen7.FullScreen (bool.Parse (cPPC.ToLower (cul)));
 
 				// Composer mode gets its own tip list. Every other mode gets the general list.

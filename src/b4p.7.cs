@@ -29,15 +29,15 @@ namespace Telnorel
                 __movingnotesmod_panel12.BringToFront();
                 string __btrvalname;
                 __btrvalname = "_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul);
-                // Drop the old control's name entry before replacing it, so htShemotAzamim keeps
+                // Drop the old control's name entry before replacing it, so htObjectNames keeps
                 // no key for a control that is no longer in htControls.
                 if (htControls[__btrvalname] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls[__btrvalname]);
+                    CEnhancedObject.htObjectNames.Remove(htControls[__btrvalname]);
                 }
                 // The bar fills the bottom 10 units of the panel and spans the form width.
                 htControls[__btrvalname] = new ProgressBar.ProgressBar(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "Panel12"), (int)((0d) * fixX), (int)(((var__movingnotesmod_fheight == "" ? 0 : Double.Parse(var__movingnotesmod_fheight, cul)) - (10)) * fixY), (int)(((var__movingnotesmod_fwidth == "" ? 0 : Double.Parse(var__movingnotesmod_fwidth, cul))) * fixX), (int)((10) * fixY));
-                CEnhancedObject.htShemotAzamim[((ProgressBar.ProgressBar)htControls[__btrvalname])] = __btrvalname;
+                CEnhancedObject.htObjectNames[((ProgressBar.ProgressBar)htControls[__btrvalname])] = __btrvalname;
                 CEnhancedObject.AddEventsForUnknownControls(((ProgressBar.ProgressBar)htControls[__btrvalname]), __btrvalname);
                 ((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]).BringToFront();
                 ((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]).Maximum = 120;
@@ -50,11 +50,11 @@ namespace Telnorel
                 __btrval = "__movingnotesmod_levellist";
                 if (htControls[__btrval] != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(htControls[__btrval]);
+                    CEnhancedObject.htObjectNames.Remove(htControls[__btrval]);
                     ((bList)htControls[__btrval]).Dispose();
                 }
                 htControls[__btrval] = new bList(CEnhancedObject.GetControlStringOrRef("movingnotesmod", "mNLevChooser"));
-                CEnhancedObject.htShemotAzamim[((bList)htControls[__btrval])] = __btrval;
+                CEnhancedObject.htObjectNames[((bList)htControls[__btrval])] = __btrval;
                 CEnhancedObject.AddEventsForUnknownControls(((bList)htControls[__btrval]), __btrval);
                 ((bList)htControls["__movingnotesmod_levellist"]).Top = (int)(((double)((double)(__movingnotesmod_image7.Top / fixY)) + (double)((double)(__movingnotesmod_image7.Height / fixY))) * fixY);
                 ((bList)htControls["__movingnotesmod_levellist"]).Left = (int)((0d) * fixX);
@@ -100,7 +100,7 @@ namespace Telnorel
                 __movingnotesmod_panel12.Visible = bool.Parse("false".ToLower(cul));
                 if ((htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]) != null && (htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]) != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]));
+                    CEnhancedObject.htObjectNames.Remove(((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]));
                     ((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]).Dispose();
                     htControls.Remove("_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul));
                 }
@@ -131,7 +131,7 @@ namespace Telnorel
                 // both tables so a later refresh can rebuild it.
                 if (((bList)htControls["__movingnotesmod_levellist"]) != null && ((bList)htControls["__movingnotesmod_levellist"]) != null)
                 {
-                    CEnhancedObject.htShemotAzamim.Remove(((bList)htControls["__movingnotesmod_levellist"]));
+                    CEnhancedObject.htObjectNames.Remove(((bList)htControls["__movingnotesmod_levellist"]));
                     ((bList)htControls["__movingnotesmod_levellist"]).Dispose();
                     htControls.Remove("__movingnotesmod_levellist");
                 }

@@ -66,14 +66,14 @@ namespace Telnorel
 						// level's values.
 						__movingnotesmod_gameformshow();
 						// Teardown happens only after the game screen has been opened. The list is
-						// removed from htShemotAzamim, disposed, and then removed from htControls.
+						// removed from htObjectNames, disposed, and then removed from htControls.
 						// Once its key is gone, a later lookup returns null, so this block does
 						// nothing if it runs again.
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
 							// Removes the list from this map before it is disposed, so the map
 							// does not keep a disposed control.
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							// Dropping the key is what makes the null test above fail next time.
 							// Because the list is no longer in htControls, any later read of it in
@@ -105,7 +105,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -132,7 +132,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -159,7 +159,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -187,7 +187,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -215,7 +215,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -243,7 +243,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -271,7 +271,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -298,7 +298,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}
@@ -326,7 +326,7 @@ namespace Telnorel
 						__movingnotesmod_gameformshow();
 						if (htControls["__movingnotesmod_levellist"] != null && htControls["__movingnotesmod_levellist"] != null)
 						{
-							CEnhancedObject.htShemotAzamim.Remove(htControls["__movingnotesmod_levellist"]);
+							CEnhancedObject.htObjectNames.Remove(htControls["__movingnotesmod_levellist"]);
 							((bList)htControls["__movingnotesmod_levellist"]).Dispose();
 							htControls.Remove("__movingnotesmod_levellist");
 						}

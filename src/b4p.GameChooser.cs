@@ -221,13 +221,13 @@ namespace Telnorel
 				__usermodule_panel9.BringToFront();
 				// The old scrollbar's entry is removed and the bar disposed before a new one
 				// replaces it, so opening help again leaves no stale entry or bar behind.
-				if(htControls["__usermodule_scrollbar1"] != null) {CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_scrollbar1"]); __usermodule_scrollbar1.Dispose();}
+				if(htControls["__usermodule_scrollbar1"] != null) {CEnhancedObject.htObjectNames.Remove(htControls["__usermodule_scrollbar1"]); __usermodule_scrollbar1.Dispose();}
 				// The scrollbar is 15 units wide and sits against the right edge of panel1's
 				// width, spanning its full height.
 				__usermodule_scrollbar1 = new ScrollBar.ScrollBar((System.Windows.Forms.Control)CEnhancedObject.GetControlStringOrRef("usermodule","Form1"), (int)((((double)(__usermodule_panel1.Width/fixX)-15)) * fixX), (int)((0) * fixY), (int)((15) * fixX), (int)((((double)(__usermodule_panel1.Height/fixY)))* fixY),bool.Parse("true".ToLower(cul)));
 				htControls["__usermodule_scrollbar1"] = __usermodule_scrollbar1;
-				CEnhancedObject.htShemotAzamim[__usermodule_scrollbar1] = "__usermodule_scrollbar1";
-				__usermodule_scrollbar1.ValueChanged+=new System.EventHandler(CEnhancedObject.MetapelEruim);
+				CEnhancedObject.htObjectNames[__usermodule_scrollbar1] = "__usermodule_scrollbar1";
+				__usermodule_scrollbar1.ValueChanged+=new System.EventHandler(CEnhancedObject.HandleEvent);
 				// The scroll range is the panel's unscaled height minus fheight, with an empty
 				// fheight counting as 0. For example, a height of 600 and an fheight of 268 give a
 				// maximum of 332.

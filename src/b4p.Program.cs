@@ -98,8 +98,8 @@ namespace Telnorel
 			// without a dialog.
 			quitFlag = true;
 			shownForm = null;
-			if (CEnhancedObject.htShemotAzamim != null)
-				CEnhancedObject.htShemotAzamim.Clear();
+			if (CEnhancedObject.htObjectNames != null)
+				CEnhancedObject.htObjectNames.Clear();
 			foreach(DictionaryEntry de in htStreams)
 			{
 				((IStream)de.Value).Close();
@@ -360,22 +360,22 @@ namespace Telnorel
 				// The stale object is removed from the reverse name map before it is replaced, so
 				// a repeated call leaves no orphan entry. The same pattern applies to screen1,
 				// screen2 and loader.
-				if (htControls["__usermodule_obj"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_obj"]);
+				if (htControls["__usermodule_obj"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__usermodule_obj"]);
 				__usermodule_obj=new Door.Object(bool.Parse("false".ToLower(cul)));
 				htControls["__usermodule_obj"]=__usermodule_obj;
-				CEnhancedObject.htShemotAzamim[__usermodule_obj]="__usermodule_obj";
-				if (htControls["__usermodule_screen1"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_screen1"]);
+				CEnhancedObject.htObjectNames[__usermodule_obj]="__usermodule_obj";
+				if (htControls["__usermodule_screen1"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__usermodule_screen1"]);
 				__usermodule_screen1=new FormLib.FormLib((Form)CEnhancedObject.GetControlStringOrRef("usermodule", "form1"), this);
 				htControls["__usermodule_screen1"]=__usermodule_screen1;
-				CEnhancedObject.htShemotAzamim[__usermodule_screen1]="__usermodule_screen1";
-				__usermodule_screen1.Resize+=new EventHandler(CEnhancedObject.MetapelEruim);
+				CEnhancedObject.htObjectNames[__usermodule_screen1]="__usermodule_screen1";
+				__usermodule_screen1.Resize+=new EventHandler(CEnhancedObject.HandleEvent);
 				// Full screen is requested only when cPPC is "true".
 				__usermodule_screen1.FullScreen(bool.Parse(cPPC.ToLower(cul)));
-				if (htControls["__usermodule_screen2"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_screen2"]);
+				if (htControls["__usermodule_screen2"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__usermodule_screen2"]);
 				__usermodule_screen2=new FormLib.FormLib((Form)CEnhancedObject.GetControlStringOrRef("usermodule", "gameChooser"), this);
 				htControls["__usermodule_screen2"]=__usermodule_screen2;
-				CEnhancedObject.htShemotAzamim[__usermodule_screen2]="__usermodule_screen2";
-				__usermodule_screen2.Resize+=new EventHandler(CEnhancedObject.MetapelEruim);
+				CEnhancedObject.htObjectNames[__usermodule_screen2]="__usermodule_screen2";
+				__usermodule_screen2.Resize+=new EventHandler(CEnhancedObject.HandleEvent);
 				__usermodule_screen2.FullScreen(bool.Parse(cPPC.ToLower(cul)));
 				// This pins image10 to the bottom edge: top = fheight minus the image height.
 				__usermodule_image10.Top=(int)(((var__usermodule_fheight==""?0:double.Parse(var__usermodule_fheight, cul))-(double)((__usermodule_image10.Height) / fixY))*fixY);
@@ -387,12 +387,12 @@ namespace Telnorel
 				// The panel is raised above the other controls so it covers the form as the start
 				// page.
 				__usermodule_panel1.BringToFront();
-				if (htControls["__usermodule_loader"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__usermodule_loader"]);
+				if (htControls["__usermodule_loader"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__usermodule_loader"]);
 				// The bar is 10 logical units high and runs the full width along the bottom of
 				// Panel1.
 				__usermodule_loader=new ProgressBar.ProgressBar((Control)CEnhancedObject.GetControlStringOrRef("usermodule", "Panel1"),(int)(0*fixX),(int)(((var__usermodule_fheight==""?0:double.Parse(var__usermodule_fheight, cul))-10)*fixY),(int)((var__usermodule_fwidth==""?0:double.Parse(var__usermodule_fwidth, cul))*fixX),(int)(10*fixY));
 				htControls["__usermodule_loader"]=__usermodule_loader;
-				CEnhancedObject.htShemotAzamim[__usermodule_loader]="__usermodule_loader";
+				CEnhancedObject.htObjectNames[__usermodule_loader]="__usermodule_loader";
 				__usermodule_loader.Maximum=100;
 				_for0=("1");
 				_for1=("10");

@@ -684,7 +684,7 @@ namespace Telnorel
 		private void registerObject(object obj, string key)
 		{
 			htControls.Add(key, obj);
-			CEnhancedObject.htShemotAzamim[obj] = key;
+			CEnhancedObject.htObjectNames[obj] = key;
 		}
 	}
 }

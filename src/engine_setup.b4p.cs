@@ -60,13 +60,13 @@ _movingnotesmod_table1.AddEvents();
 if(htControls[("__movingnotesmod_progressbar")]!=null){
 // The old bar is taken out of the name map first, so the replaced instance does not stay keyed
 // there after a new one is registered under the same name.
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_progressbar")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_progressbar")]);
 }
 // The bar is made again on every setup. It spans the full loader panel width, sits 25 design units
 // down and is 10 high.
 __movingnotesmod_progressbar=new ProgressBar.ProgressBar((Control)CEnhancedObject.GetControlStringOrRef("movingnotesmod","loaderPanel"),(int)(0*fixX), (int)(25*fixY), (int)(((double)((Control)__movingnotesmod_loaderpanel).Width/fixX)*fixX), (int)(10*fixY));
 htControls[("__movingnotesmod_progressbar")]=__movingnotesmod_progressbar;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_progressbar]="__movingnotesmod_progressbar";
+CEnhancedObject.htObjectNames[__movingnotesmod_progressbar]="__movingnotesmod_progressbar";
 __movingnotesmod_progressbar.BringToFront();
 __movingnotesmod_progressbar.Value=(int)(0);
 __movingnotesmod_progressbar.Minimum=(int)(0);
@@ -176,35 +176,35 @@ __movingnotesmod_progressbar.Value=(int)(0);
 ((Control)__movingnotesmod_invisibleline1).Top = (int)(((double)(((Control)__movingnotesmod_upperbar).Height/fixY))*fixY);
 ((Control)__movingnotesmod_invisibleline1).Height = (int)(((double)((((Control)__movingnotesmod_panel1).Top/fixY)-(((Control)__movingnotesmod_upperbar).Height/fixY)))*fixY);
 if(htControls[("__movingnotesmod_bitmap1")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_bitmap1")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_bitmap1")]);
 }
 // The bitmap is sized in design units (pixels divided by fixX or fixY), so everything drawn on it
 // uses unscaled coordinates.
 __movingnotesmod_bitmap1=new ImageLib.Bitmap((int)((double)(((Control)__movingnotesmod_mainstaff).Width/fixX)),(int)((double)(((Control)__movingnotesmod_mainstaff).Height/fixY)));
 htControls[("__movingnotesmod_bitmap1")]=__movingnotesmod_bitmap1;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_bitmap1]="__movingnotesmod_bitmap1";
+CEnhancedObject.htObjectNames[__movingnotesmod_bitmap1]="__movingnotesmod_bitmap1";
 if(htControls[("__movingnotesmod_drawer")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_drawer")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_drawer")]);
 }
 __movingnotesmod_drawer=new Drawer(__movingnotesmod_bitmap1.Value,mainForm);
 htControls[("__movingnotesmod_drawer")]=__movingnotesmod_drawer;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_drawer]="__movingnotesmod_drawer";
+CEnhancedObject.htObjectNames[__movingnotesmod_drawer]="__movingnotesmod_drawer";
 if(htControls[("__movingnotesmod_brush1")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_brush1")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_brush1")]);
 }
 // ARGB -1 is 0xFFFFFFFF, which is opaque white. Filling with it gives the staff bitmap a white
 // background before the lines are drawn.
 __movingnotesmod_brush1=new ImageLib.Brush(Color.FromArgb(-1));
 htControls[("__movingnotesmod_brush1")]=__movingnotesmod_brush1;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_brush1]="__movingnotesmod_brush1";
+CEnhancedObject.htObjectNames[__movingnotesmod_brush1]="__movingnotesmod_brush1";
 __movingnotesmod_drawer.FillRectangle(__movingnotesmod_brush1.Value,(int)(0),(int)(0),(int)(double)(__movingnotesmod_bitmap1.Width),(int)(double)(__movingnotesmod_bitmap1.Height));
 if(htControls[("__movingnotesmod_pen1")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_pen1")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_pen1")]);
 }
 // An empty colour string gives ARGB 0, which has alpha 0, so the staff lines would be invisible.
 __movingnotesmod_pen1=new ImageLib.Pen(Color.FromArgb((int)(var__movingnotesmod_stafflinecolor==""?0:double.Parse(var__movingnotesmod_stafflinecolor,(IFormatProvider)cul))));
 htControls[("__movingnotesmod_pen1")]=__movingnotesmod_pen1;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_pen1]="__movingnotesmod_pen1";
+CEnhancedObject.htObjectNames[__movingnotesmod_pen1]="__movingnotesmod_pen1";
 // The five staff lines sit at 1/4, 3/8, 1/2, 5/8 and 3/4 of the staff height, one eighth apart,
 // which leaves a quarter of the height free above and below. With a height of 80 they fall at y =
 // 20, 30, 40, 50 and 60. The coordinates are in design units because the bitmap is sized in design
@@ -291,350 +291,350 @@ var__movingnotesmod_rl1range = ((((double)(((Control)__movingnotesmod_redline).L
 var__movingnotesmod_rl2range = (((double)(((Control)__movingnotesmod_redline2).Left/fixX)).ToString(cul));
 ((Control)__movingnotesmod_image6).Top = (int)(((((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height-(52*scaleY)))/fixY)-(((double)(((Control)__movingnotesmod_image6).Height/fixY))))*fixY);
 if(htControls[("__movingnotesmod_speaker")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_speaker")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_speaker")]);
 }
 __movingnotesmod_speaker=new Speaker();
 htControls[("__movingnotesmod_speaker")]=__movingnotesmod_speaker;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_speaker]="__movingnotesmod_speaker";
+CEnhancedObject.htObjectNames[__movingnotesmod_speaker]="__movingnotesmod_speaker";
 if(htControls[("__movingnotesmod_channel1")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel1")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel1")]);
 }
 __movingnotesmod_channel1=new Channel1();
 htControls[("__movingnotesmod_channel1")]=__movingnotesmod_channel1;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel1]="__movingnotesmod_channel1";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel1]="__movingnotesmod_channel1";
 if(htControls[("__movingnotesmod_channel2")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel2")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel2")]);
 }
 __movingnotesmod_channel2=new Channel1();
 htControls[("__movingnotesmod_channel2")]=__movingnotesmod_channel2;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel2]="__movingnotesmod_channel2";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel2]="__movingnotesmod_channel2";
 if(htControls[("__movingnotesmod_temposound")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_temposound")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_temposound")]);
 }
 __movingnotesmod_temposound=new Sound();
 htControls[("__movingnotesmod_temposound")]=__movingnotesmod_temposound;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_temposound]="__movingnotesmod_temposound";
+CEnhancedObject.htObjectNames[__movingnotesmod_temposound]="__movingnotesmod_temposound";
 if(htControls[("__movingnotesmod_errorsound")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_errorsound")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_errorsound")]);
 }
 __movingnotesmod_errorsound=new Sound();
 htControls[("__movingnotesmod_errorsound")]=__movingnotesmod_errorsound;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_errorsound]="__movingnotesmod_errorsound";
+CEnhancedObject.htObjectNames[__movingnotesmod_errorsound]="__movingnotesmod_errorsound";
 __movingnotesmod_speaker.open((uint)(54100),(uint)(16),bool.Parse((true).ToString(cul)),(uint)(0),(uint)(16));
 __movingnotesmod_temposound.load(b4pdir+"\\beatSound.wav");
 __movingnotesmod_errorsound.load(b4pdir+"\\wrong.wav");
 if(htControls[("__movingnotesmod_sound1")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound1")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound1")]);
 }
 __movingnotesmod_sound1=new Sound();
 htControls[("__movingnotesmod_sound1")]=__movingnotesmod_sound1;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound1]="__movingnotesmod_sound1";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound1]="__movingnotesmod_sound1";
 if(htControls[("__movingnotesmod_sound2")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound2")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound2")]);
 }
 __movingnotesmod_sound2=new Sound();
 htControls[("__movingnotesmod_sound2")]=__movingnotesmod_sound2;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound2]="__movingnotesmod_sound2";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound2]="__movingnotesmod_sound2";
 if(htControls[("__movingnotesmod_sound3")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound3")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound3")]);
 }
 __movingnotesmod_sound3=new Sound();
 htControls[("__movingnotesmod_sound3")]=__movingnotesmod_sound3;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound3]="__movingnotesmod_sound3";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound3]="__movingnotesmod_sound3";
 if(htControls[("__movingnotesmod_sound4")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound4")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound4")]);
 }
 __movingnotesmod_sound4=new Sound();
 htControls[("__movingnotesmod_sound4")]=__movingnotesmod_sound4;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound4]="__movingnotesmod_sound4";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound4]="__movingnotesmod_sound4";
 if(htControls[("__movingnotesmod_sound5")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound5")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound5")]);
 }
 __movingnotesmod_sound5=new Sound();
 htControls[("__movingnotesmod_sound5")]=__movingnotesmod_sound5;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound5]="__movingnotesmod_sound5";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound5]="__movingnotesmod_sound5";
 if(htControls[("__movingnotesmod_sound6")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound6")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound6")]);
 }
 __movingnotesmod_sound6=new Sound();
 htControls[("__movingnotesmod_sound6")]=__movingnotesmod_sound6;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound6]="__movingnotesmod_sound6";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound6]="__movingnotesmod_sound6";
 if(htControls[("__movingnotesmod_sound7")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound7")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound7")]);
 }
 __movingnotesmod_sound7=new Sound();
 htControls[("__movingnotesmod_sound7")]=__movingnotesmod_sound7;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound7]="__movingnotesmod_sound7";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound7]="__movingnotesmod_sound7";
 if(htControls[("__movingnotesmod_sound8")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound8")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound8")]);
 }
 __movingnotesmod_sound8=new Sound();
 htControls[("__movingnotesmod_sound8")]=__movingnotesmod_sound8;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound8]="__movingnotesmod_sound8";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound8]="__movingnotesmod_sound8";
 if(htControls[("__movingnotesmod_sound9")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound9")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound9")]);
 }
 __movingnotesmod_sound9=new Sound();
 htControls[("__movingnotesmod_sound9")]=__movingnotesmod_sound9;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound9]="__movingnotesmod_sound9";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound9]="__movingnotesmod_sound9";
 if(htControls[("__movingnotesmod_sound10")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound10")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound10")]);
 }
 __movingnotesmod_sound10=new Sound();
 htControls[("__movingnotesmod_sound10")]=__movingnotesmod_sound10;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound10]="__movingnotesmod_sound10";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound10]="__movingnotesmod_sound10";
 if(htControls[("__movingnotesmod_sound11")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound11")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound11")]);
 }
 __movingnotesmod_sound11=new Sound();
 htControls[("__movingnotesmod_sound11")]=__movingnotesmod_sound11;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound11]="__movingnotesmod_sound11";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound11]="__movingnotesmod_sound11";
 if(htControls[("__movingnotesmod_sound12")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound12")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound12")]);
 }
 __movingnotesmod_sound12=new Sound();
 htControls[("__movingnotesmod_sound12")]=__movingnotesmod_sound12;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound12]="__movingnotesmod_sound12";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound12]="__movingnotesmod_sound12";
 if(htControls[("__movingnotesmod_sound13")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound13")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound13")]);
 }
 __movingnotesmod_sound13=new Sound();
 htControls[("__movingnotesmod_sound13")]=__movingnotesmod_sound13;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound13]="__movingnotesmod_sound13";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound13]="__movingnotesmod_sound13";
 if(htControls[("__movingnotesmod_sound14")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound14")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound14")]);
 }
 __movingnotesmod_sound14=new Sound();
 htControls[("__movingnotesmod_sound14")]=__movingnotesmod_sound14;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound14]="__movingnotesmod_sound14";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound14]="__movingnotesmod_sound14";
 if(htControls[("__movingnotesmod_sound15")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound15")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound15")]);
 }
 __movingnotesmod_sound15=new Sound();
 htControls[("__movingnotesmod_sound15")]=__movingnotesmod_sound15;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound15]="__movingnotesmod_sound15";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound15]="__movingnotesmod_sound15";
 if(htControls[("__movingnotesmod_sound16")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound16")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound16")]);
 }
 __movingnotesmod_sound16=new Sound();
 htControls[("__movingnotesmod_sound16")]=__movingnotesmod_sound16;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound16]="__movingnotesmod_sound16";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound16]="__movingnotesmod_sound16";
 if(htControls[("__movingnotesmod_sound17")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound17")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound17")]);
 }
 __movingnotesmod_sound17=new Sound();
 htControls[("__movingnotesmod_sound17")]=__movingnotesmod_sound17;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound17]="__movingnotesmod_sound17";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound17]="__movingnotesmod_sound17";
 if(htControls[("__movingnotesmod_sound18")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound18")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound18")]);
 }
 __movingnotesmod_sound18=new Sound();
 htControls[("__movingnotesmod_sound18")]=__movingnotesmod_sound18;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound18]="__movingnotesmod_sound18";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound18]="__movingnotesmod_sound18";
 if(htControls[("__movingnotesmod_sound19")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound19")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound19")]);
 }
 __movingnotesmod_sound19=new Sound();
 htControls[("__movingnotesmod_sound19")]=__movingnotesmod_sound19;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound19]="__movingnotesmod_sound19";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound19]="__movingnotesmod_sound19";
 if(htControls[("__movingnotesmod_sound20")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound20")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound20")]);
 }
 __movingnotesmod_sound20=new Sound();
 htControls[("__movingnotesmod_sound20")]=__movingnotesmod_sound20;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound20]="__movingnotesmod_sound20";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound20]="__movingnotesmod_sound20";
 if(htControls[("__movingnotesmod_sound21")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound21")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound21")]);
 }
 __movingnotesmod_sound21=new Sound();
 htControls[("__movingnotesmod_sound21")]=__movingnotesmod_sound21;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound21]="__movingnotesmod_sound21";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound21]="__movingnotesmod_sound21";
 if(htControls[("__movingnotesmod_sound22")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound22")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound22")]);
 }
 __movingnotesmod_sound22=new Sound();
 htControls[("__movingnotesmod_sound22")]=__movingnotesmod_sound22;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound22]="__movingnotesmod_sound22";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound22]="__movingnotesmod_sound22";
 if(htControls[("__movingnotesmod_sound23")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound23")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound23")]);
 }
 __movingnotesmod_sound23=new Sound();
 htControls[("__movingnotesmod_sound23")]=__movingnotesmod_sound23;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound23]="__movingnotesmod_sound23";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound23]="__movingnotesmod_sound23";
 if(htControls[("__movingnotesmod_sound24")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound24")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound24")]);
 }
 __movingnotesmod_sound24=new Sound();
 htControls[("__movingnotesmod_sound24")]=__movingnotesmod_sound24;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound24]="__movingnotesmod_sound24";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound24]="__movingnotesmod_sound24";
 if(htControls[("__movingnotesmod_sound25")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound25")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound25")]);
 }
 __movingnotesmod_sound25=new Sound();
 htControls[("__movingnotesmod_sound25")]=__movingnotesmod_sound25;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound25]="__movingnotesmod_sound25";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound25]="__movingnotesmod_sound25";
 if(htControls[("__movingnotesmod_sound26")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_sound26")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_sound26")]);
 }
 __movingnotesmod_sound26=new Sound();
 htControls[("__movingnotesmod_sound26")]=__movingnotesmod_sound26;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_sound26]="__movingnotesmod_sound26";
+CEnhancedObject.htObjectNames[__movingnotesmod_sound26]="__movingnotesmod_sound26";
 if(htControls[("__movingnotesmod_channel1")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel1")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel1")]);
 }
 __movingnotesmod_channel1=new Channel1();
 htControls[("__movingnotesmod_channel1")]=__movingnotesmod_channel1;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel1]="__movingnotesmod_channel1";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel1]="__movingnotesmod_channel1";
 if(htControls[("__movingnotesmod_channel2")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel2")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel2")]);
 }
 __movingnotesmod_channel2=new Channel1();
 htControls[("__movingnotesmod_channel2")]=__movingnotesmod_channel2;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel2]="__movingnotesmod_channel2";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel2]="__movingnotesmod_channel2";
 if(htControls[("__movingnotesmod_channel3")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel3")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel3")]);
 }
 __movingnotesmod_channel3=new Channel1();
 htControls[("__movingnotesmod_channel3")]=__movingnotesmod_channel3;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel3]="__movingnotesmod_channel3";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel3]="__movingnotesmod_channel3";
 if(htControls[("__movingnotesmod_channel4")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel4")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel4")]);
 }
 __movingnotesmod_channel4=new Channel1();
 htControls[("__movingnotesmod_channel4")]=__movingnotesmod_channel4;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel4]="__movingnotesmod_channel4";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel4]="__movingnotesmod_channel4";
 if(htControls[("__movingnotesmod_channel5")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel5")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel5")]);
 }
 __movingnotesmod_channel5=new Channel1();
 htControls[("__movingnotesmod_channel5")]=__movingnotesmod_channel5;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel5]="__movingnotesmod_channel5";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel5]="__movingnotesmod_channel5";
 if(htControls[("__movingnotesmod_channel6")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel6")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel6")]);
 }
 __movingnotesmod_channel6=new Channel1();
 htControls[("__movingnotesmod_channel6")]=__movingnotesmod_channel6;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel6]="__movingnotesmod_channel6";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel6]="__movingnotesmod_channel6";
 if(htControls[("__movingnotesmod_channel7")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel7")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel7")]);
 }
 __movingnotesmod_channel7=new Channel1();
 htControls[("__movingnotesmod_channel7")]=__movingnotesmod_channel7;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel7]="__movingnotesmod_channel7";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel7]="__movingnotesmod_channel7";
 if(htControls[("__movingnotesmod_channel8")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel8")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel8")]);
 }
 __movingnotesmod_channel8=new Channel1();
 htControls[("__movingnotesmod_channel8")]=__movingnotesmod_channel8;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel8]="__movingnotesmod_channel8";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel8]="__movingnotesmod_channel8";
 if(htControls[("__movingnotesmod_channel9")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel9")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel9")]);
 }
 __movingnotesmod_channel9=new Channel1();
 htControls[("__movingnotesmod_channel9")]=__movingnotesmod_channel9;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel9]="__movingnotesmod_channel9";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel9]="__movingnotesmod_channel9";
 if(htControls[("__movingnotesmod_channel10")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel10")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel10")]);
 }
 __movingnotesmod_channel10=new Channel1();
 htControls[("__movingnotesmod_channel10")]=__movingnotesmod_channel10;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel10]="__movingnotesmod_channel10";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel10]="__movingnotesmod_channel10";
 if(htControls[("__movingnotesmod_channel11")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel11")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel11")]);
 }
 __movingnotesmod_channel11=new Channel1();
 htControls[("__movingnotesmod_channel11")]=__movingnotesmod_channel11;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel11]="__movingnotesmod_channel11";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel11]="__movingnotesmod_channel11";
 if(htControls[("__movingnotesmod_channel12")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel12")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel12")]);
 }
 __movingnotesmod_channel12=new Channel1();
 htControls[("__movingnotesmod_channel12")]=__movingnotesmod_channel12;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel12]="__movingnotesmod_channel12";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel12]="__movingnotesmod_channel12";
 if(htControls[("__movingnotesmod_channel13")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel13")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel13")]);
 }
 __movingnotesmod_channel13=new Channel1();
 htControls[("__movingnotesmod_channel13")]=__movingnotesmod_channel13;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel13]="__movingnotesmod_channel13";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel13]="__movingnotesmod_channel13";
 if(htControls[("__movingnotesmod_channel14")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel14")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel14")]);
 }
 __movingnotesmod_channel14=new Channel1();
 htControls[("__movingnotesmod_channel14")]=__movingnotesmod_channel14;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel14]="__movingnotesmod_channel14";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel14]="__movingnotesmod_channel14";
 if(htControls[("__movingnotesmod_channel15")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel15")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel15")]);
 }
 __movingnotesmod_channel15=new Channel1();
 htControls[("__movingnotesmod_channel15")]=__movingnotesmod_channel15;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel15]="__movingnotesmod_channel15";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel15]="__movingnotesmod_channel15";
 if(htControls[("__movingnotesmod_channel16")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel16")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel16")]);
 }
 __movingnotesmod_channel16=new Channel1();
 htControls[("__movingnotesmod_channel16")]=__movingnotesmod_channel16;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel16]="__movingnotesmod_channel16";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel16]="__movingnotesmod_channel16";
 if(htControls[("__movingnotesmod_channel17")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel17")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel17")]);
 }
 __movingnotesmod_channel17=new Channel1();
 htControls[("__movingnotesmod_channel17")]=__movingnotesmod_channel17;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel17]="__movingnotesmod_channel17";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel17]="__movingnotesmod_channel17";
 if(htControls[("__movingnotesmod_channel18")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel18")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel18")]);
 }
 __movingnotesmod_channel18=new Channel1();
 htControls[("__movingnotesmod_channel18")]=__movingnotesmod_channel18;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel18]="__movingnotesmod_channel18";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel18]="__movingnotesmod_channel18";
 if(htControls[("__movingnotesmod_channel19")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel19")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel19")]);
 }
 __movingnotesmod_channel19=new Channel1();
 htControls[("__movingnotesmod_channel19")]=__movingnotesmod_channel19;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel19]="__movingnotesmod_channel19";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel19]="__movingnotesmod_channel19";
 if(htControls[("__movingnotesmod_channel20")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel20")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel20")]);
 }
 __movingnotesmod_channel20=new Channel1();
 htControls[("__movingnotesmod_channel20")]=__movingnotesmod_channel20;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel20]="__movingnotesmod_channel20";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel20]="__movingnotesmod_channel20";
 if(htControls[("__movingnotesmod_channel21")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel21")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel21")]);
 }
 __movingnotesmod_channel21=new Channel1();
 htControls[("__movingnotesmod_channel21")]=__movingnotesmod_channel21;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel21]="__movingnotesmod_channel21";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel21]="__movingnotesmod_channel21";
 if(htControls[("__movingnotesmod_channel22")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel22")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel22")]);
 }
 __movingnotesmod_channel22=new Channel1();
 htControls[("__movingnotesmod_channel22")]=__movingnotesmod_channel22;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel22]="__movingnotesmod_channel22";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel22]="__movingnotesmod_channel22";
 if(htControls[("__movingnotesmod_channel23")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel23")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel23")]);
 }
 __movingnotesmod_channel23=new Channel1();
 htControls[("__movingnotesmod_channel23")]=__movingnotesmod_channel23;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel23]="__movingnotesmod_channel23";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel23]="__movingnotesmod_channel23";
 if(htControls[("__movingnotesmod_channel24")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel24")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel24")]);
 }
 __movingnotesmod_channel24=new Channel1();
 htControls[("__movingnotesmod_channel24")]=__movingnotesmod_channel24;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel24]="__movingnotesmod_channel24";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel24]="__movingnotesmod_channel24";
 if(htControls[("__movingnotesmod_channel25")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel25")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel25")]);
 }
 __movingnotesmod_channel25=new Channel1();
 htControls[("__movingnotesmod_channel25")]=__movingnotesmod_channel25;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel25]="__movingnotesmod_channel25";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel25]="__movingnotesmod_channel25";
 if(htControls[("__movingnotesmod_channel26")]!=null){
-CEnhancedObject.htShemotAzamim.Remove(htControls[("__movingnotesmod_channel26")]);
+CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_channel26")]);
 }
 __movingnotesmod_channel26=new Channel1();
 htControls[("__movingnotesmod_channel26")]=__movingnotesmod_channel26;
-CEnhancedObject.htShemotAzamim[__movingnotesmod_channel26]="__movingnotesmod_channel26";
+CEnhancedObject.htObjectNames[__movingnotesmod_channel26]="__movingnotesmod_channel26";
 // The sound numbers do not follow pitch order. 1–13 hold the naturals C1 up to A2, 14–23 hold the
 // sharps C1s to A2s, and then 24 is B2, 25 is C3 and 26 is C3s. Any code that maps a note to a
 // sound number has to follow this table, not count up by pitch.
