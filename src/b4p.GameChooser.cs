@@ -217,36 +217,35 @@ namespace Telnorel
 			try{
 				__usermodule_panel9.Visible = bool.Parse("true".ToLower(cul));
 				__usermodule_panel9.Top = (int)((0) * fixY);
-				__usermodule_panel9.Width = (int)(((double)(__usermodule_panel1.Width/fixX))* fixX);
+				__usermodule_panel9.Width = (int)((__usermodule_panel1.Width/fixX)* fixX);
 				__usermodule_panel9.BringToFront();
 				// The old scrollbar's entry is removed and the bar disposed before a new one
 				// replaces it, so opening help again leaves no stale entry or bar behind.
 				if(htControls["__usermodule_scrollbar1"] != null) {CEnhancedObject.htObjectNames.Remove(htControls["__usermodule_scrollbar1"]); __usermodule_scrollbar1.Dispose();}
 				// The scrollbar is 15 units wide and sits against the right edge of panel1's
 				// width, spanning its full height.
-				__usermodule_scrollbar1 = new ScrollBar.ScrollBar((System.Windows.Forms.Control)CEnhancedObject.GetControlStringOrRef("usermodule","Form1"), (int)((((double)(__usermodule_panel1.Width/fixX)-15)) * fixX), (int)((0) * fixY), (int)((15) * fixX), (int)((((double)(__usermodule_panel1.Height/fixY)))* fixY),bool.Parse("true".ToLower(cul)));
+				__usermodule_scrollbar1 = new ScrollBar.ScrollBar((System.Windows.Forms.Control)CEnhancedObject.GetControlStringOrRef("usermodule","Form1"), (int)((__usermodule_panel1.Width/fixX-15) * fixX), (int)(0 * fixY), (int)(15 * fixX), (int)((__usermodule_panel1.Height/fixY)* fixY),bool.Parse("true".ToLower(cul)));
 				htControls["__usermodule_scrollbar1"] = __usermodule_scrollbar1;
 				CEnhancedObject.htObjectNames[__usermodule_scrollbar1] = "__usermodule_scrollbar1";
 				__usermodule_scrollbar1.ValueChanged+=new System.EventHandler(CEnhancedObject.HandleEvent);
 				// The scroll range is the panel's unscaled height minus fheight, with an empty
 				// fheight counting as 0. For example, a height of 600 and an fheight of 268 give a
 				// maximum of 332.
-				__usermodule_scrollbar1.Maximum= (int)((((double)(__usermodule_panel9.Height/fixY))-(var__usermodule_fheight==""?0:double.Parse(var__usermodule_fheight, cul))));
+				__usermodule_scrollbar1.Maximum= (int)(__usermodule_panel9.Height/fixY-(var__usermodule_fheight==""?0:double.Parse(var__usermodule_fheight, cul)));
 				__usermodule_scrollbar1.SmallChange= 5;
 				__usermodule_scrollbar1.LargeChange= 60;
 				__usermodule_scrollbar1.BringToFront();
-				string gets = Other.FixRuntimeControlName("form1","usermodule").ToLower(cul);
 				EnhancedControls.CEnhancedButton _exit = new EnhancedControls.CEnhancedButton(this);
 				_exit.name = "_" + Other.FixRuntimeControlName("exit","usermodule").ToLower(cul);
 				// The close button sits 20 units to the left of the scrollbar, at the top.
-				_exit.Left = (int)(((double)(__usermodule_scrollbar1.Left /fixX)-20));
+				_exit.Left = (int)(__usermodule_scrollbar1.Left /fixX-20);
 				_exit.Top = 0;
 				_exit.Width = 20;
 				_exit.Height = 20;
 				_exit.Text = "X";
 				_exit.BackColor = System.Drawing.Color.FromArgb(-2830136);
 				_exit.ForeColor = System.Drawing.Color.Black;
-				((System.Windows.Forms.Control)htControls["_" + gets]).Controls.Add(_exit);
+				((System.Windows.Forms.Control)htControls["_" + Other.FixRuntimeControlName("form1","usermodule").ToLower(cul)]).Controls.Add(_exit);
 				// The close button is created again on every open. Removing the old key first
 				// keeps Add from throwing when help is opened a second time.
 				htControls.Remove(_exit.name);
@@ -291,10 +290,10 @@ namespace Telnorel
 				// The open-file button then moves to the right edge at the level panel's top, and
 				// the go button moves to the bottom of the level panel.
 				if(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX > (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - (52 * scaleY))/fixY){
-				__movingnotesmod_openfilebutton.Left = (int)((((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX))-((double)(__movingnotesmod_openfilebutton.Width/fixX) ))* fixX);
-				__movingnotesmod_openfilebutton.Top = (int)((double)(__movingnotesmod_levelpanel.Top/fixY) * fixY);
-				__movingnotesmod_songlevelsgo.Left = (int)((double)(__movingnotesmod_openfilebutton.Left/fixX) * fixX);
-				__movingnotesmod_songlevelsgo.Top = (int)(((double)(__movingnotesmod_levelpanel.Height/fixY) - (double)(__movingnotesmod_songlevelsgo.Height/fixY))* fixY);
+				__movingnotesmod_openfilebutton.Left = (int)((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX-__movingnotesmod_openfilebutton.Width/fixX)* fixX);
+				__movingnotesmod_openfilebutton.Top = (int)(__movingnotesmod_levelpanel.Top/fixY * fixY);
+				__movingnotesmod_songlevelsgo.Left = (int)(__movingnotesmod_openfilebutton.Left/fixX * fixX);
+				__movingnotesmod_songlevelsgo.Top = (int)((__movingnotesmod_levelpanel.Height/fixY - __movingnotesmod_songlevelsgo.Height/fixY)* fixY);
 				}
 				var__movingnotesmod_freeplay="false";
 				__movingnotesmod_scorestatspanel.Visible = bool.Parse("false".ToLower(cul));

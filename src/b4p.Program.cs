@@ -277,7 +277,7 @@ namespace Telnorel
 			var__movingnotesmod_notectr="0";
 			// This is the screen width in logical units plus 90. For example, with width 480 and
 			// fixX 2, 240+90 = 330.
-			var__movingnotesmod_noteleft=( ((double)(Screen.PrimaryScreen.Bounds.Width / fixX))+90 ).ToString(cul);
+			var__movingnotesmod_noteleft=(Screen.PrimaryScreen.Bounds.Width / fixX + 90).ToString(cul);
 			var__movingnotesmod_rowctr="0";
 			var__movingnotesmod_nnamer="0";
 			var__movingnotesmod_nplacer="20";
@@ -310,8 +310,8 @@ namespace Telnorel
 			var__movingnotesmod_notesizeeightnote="40";
 			// The positions are in logical units scaled by fixX. For example, 70 becomes 140 px
 			// when fixX is 2.
-			__movingnotesmod_redline.Left=(int)((70)*fixX);
-			__movingnotesmod_redline2.Left=(int)((85)*fixX);
+			__movingnotesmod_redline.Left=(int)(70*fixX);
+			__movingnotesmod_redline2.Left=(int)(85*fixX);
 			var__movingnotesmod_clefcolor="-16777216";
 			var__movingnotesmod_stafflinecolor="-16743936";
 			var__movingnotesmod_notecolor="-16776961";
@@ -322,12 +322,12 @@ namespace Telnorel
 			__movingnotesmod_panel21.Visible=bool.Parse("false".ToLower(cul));
 			// This centres the panel horizontally. For example, with width 480, fixX 2 and panel
 			// width 200, (240/2-100/2)*2 = 140 px, which equals (480-200)/2.
-			__movingnotesmod_panel21.Left=(int)(( (double)(Screen.PrimaryScreen.Bounds.Width / fixX)/2-(double)((__movingnotesmod_panel21.Width) / fixX)/2 )*fixX);
+			__movingnotesmod_panel21.Left=(int)((Screen.PrimaryScreen.Bounds.Width / fixX/2-__movingnotesmod_panel21.Width / fixX/2)*fixX);
 			// Vertical centring uses the screen height less 52*scaleY, not the full height.
-			__movingnotesmod_panel21.Top=(int)(( (double)((Screen.PrimaryScreen.Bounds.Height-(52)*scaleY) / fixY)/2-(double)((__movingnotesmod_panel21.Height) / fixY)/2 )*fixY);
-			__movingnotesmod_image7.Width=(int)(((double)(Screen.PrimaryScreen.Bounds.Width / fixX))*fixX);
-			__movingnotesmod_image8.Width=(int)(((double)(Screen.PrimaryScreen.Bounds.Width / fixX))*fixX);
-			__movingnotesmod_image20.Width=(int)(((double)(Screen.PrimaryScreen.Bounds.Width / fixX))*fixX);
+			__movingnotesmod_panel21.Top=(int)(((Screen.PrimaryScreen.Bounds.Height-52*scaleY) / fixY/2-__movingnotesmod_panel21.Height / fixY/2)*fixY);
+			__movingnotesmod_image7.Width=(int)((Screen.PrimaryScreen.Bounds.Width / fixX)*fixX);
+			__movingnotesmod_image8.Width=(int)((Screen.PrimaryScreen.Bounds.Width / fixX)*fixX);
+			__movingnotesmod_image20.Width=(int)((Screen.PrimaryScreen.Bounds.Width / fixX)*fixX);
 			// An empty string counts as 0. The fwidth and fheight values were set to "0" just
 			// above, so the loader panel gets a zero size here.
 			__movingnotesmod_loaderpanel.Width=(int)((var__movingnotesmod_fwidth==""?0:double.Parse(var__movingnotesmod_fwidth, cul))*fixX);
@@ -354,8 +354,8 @@ namespace Telnorel
 				// This is the screen height minus 52*scaleY in logical units, plus 52. For
 				// example, with height 640 and scaleY = fixY = 2, (640-104)/2+52 = 320, and
 				// 320*fixY = 640 fills the screen.
-				var__usermodule_fheight=( ((double)((Screen.PrimaryScreen.Bounds.Height-(52)*scaleY) / fixY))+52 ).ToString(cul);
-				var__usermodule_fwidth=( (double)(Screen.PrimaryScreen.Bounds.Width / fixX) ).ToString(cul);
+				var__usermodule_fheight=((Screen.PrimaryScreen.Bounds.Height-52*scaleY) / fixY+52).ToString(cul);
+				var__usermodule_fwidth=(Screen.PrimaryScreen.Bounds.Width / fixX).ToString(cul);
 				__usermodule_form1.show();
 				// The stale object is removed from the reverse name map before it is replaced, so
 				// a repeated call leaves no orphan entry. The same pattern applies to screen1,
@@ -378,7 +378,7 @@ namespace Telnorel
 				__usermodule_screen2.Resize+=new EventHandler(CEnhancedObject.HandleEvent);
 				__usermodule_screen2.FullScreen(bool.Parse(cPPC.ToLower(cul)));
 				// This pins image10 to the bottom edge: top = fheight minus the image height.
-				__usermodule_image10.Top=(int)(((var__usermodule_fheight==""?0:double.Parse(var__usermodule_fheight, cul))-(double)((__usermodule_image10.Height) / fixY))*fixY);
+				__usermodule_image10.Top=(int)(((var__usermodule_fheight==""?0:double.Parse(var__usermodule_fheight, cul))-__usermodule_image10.Height / fixY)*fixY);
 				__usermodule_panel1.Top=(int)(0*fixY);
 				__usermodule_panel1.Left=(int)(0*fixX);
 				__usermodule_panel1.Visible=bool.Parse("true".ToLower(cul));
@@ -401,8 +401,8 @@ namespace Telnorel
 				// fills in about one second.
 				for (double __for0=(_for0==""?0:double.Parse(_for0, cul)); __for0 <= (_for1==""?0:double.Parse(_for1, cul)); __for0+=1)
 				{					//for
-					__usermodule_loader.Value=(int)((__usermodule_loader.Value)+(10));
-					Thread.Sleep((int)((100)));
+					__usermodule_loader.Value=__usermodule_loader.Value+10;
+					Thread.Sleep(100);
 				}
 				__usermodule_tablemanager();
 				__usermodule_screen1_resize();

@@ -256,8 +256,8 @@ namespace Telnorel
 					__usermodule_playerid.Text = var__usermodule_globalid;
 					// The same values go to both tables in the same column order, so the rows stay
 					// alike: skill 0, points 0, the current date, level 1 and the new id.
-					__usermodule_table1.AddRow(__usermodule_username.Text, "0", "0", new DateTime(DateTime.Now.Ticks).ToString(dateFormat, cul), "1", var__usermodule_globalid);
-					__usermodule_table2.AddRow(__usermodule_username.Text, "0", "0", new DateTime(DateTime.Now.Ticks).ToString(dateFormat, cul), "1", var__usermodule_globalid);
+					__usermodule_table1.AddRow(__usermodule_username.Text, "0", "0", DateTime.Now.ToString(dateFormat, cul), "1", var__usermodule_globalid);
+					__usermodule_table2.AddRow(__usermodule_username.Text, "0", "0", DateTime.Now.ToString(dateFormat, cul), "1", var__usermodule_globalid);
 					// Both tables go back to skill order after the insert, so the new player at
 					// skill 0 sorts among the others.
 					__usermodule_table1.dataTable.DefaultView.Sort = "skill DESC";
