@@ -1,14 +1,6 @@
 using System;
-using System.Windows.Forms;
-using Microsoft.WindowsCE.Forms;
 using System.Drawing;
-using System.Data.Sql;
-using System.Data.SqlClient;
 using Telnorel.EnhancedControls;
-using ProgressBar;
-using ScrollBar;
-using FormLib;
-using TrackBar;
 namespace Telnorel
 {
 	public partial class b4p

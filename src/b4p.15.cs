@@ -3,14 +3,8 @@ namespace Telnorel
     using System;
     using System.Windows.Forms;
     using System.Drawing;
-    using Microsoft.Win32;
 	using System.ComponentModel;
-  	using System.Threading;
-    using System.Data.SqlClient;
-    using System.Net.NetworkInformation;
-    using System.Net.Sockets;
 
-    using System.Runtime.InteropServices;
 
 	using Telnorel.EnhancedControls;
 

@@ -1,12 +1,6 @@
 using Telnorel.EnhancedControls;
-using Telnorel;
 using System;
-using System.Drawing;
-using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using System.Xml.Serialization;
 using System.Windows.Forms;
-using Microsoft.WindowsCE.Forms;
 
   namespace Telnorel
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.WindowsCE.Forms;
-using Telnorel;
 using Telnorel.EnhancedControls;
 namespace Telnorel {
 public partial class b4p {

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 using Telnorel.EnhancedControls;
-using Microsoft.WindowsCE.Forms;
 
 namespace Telnorel
 {

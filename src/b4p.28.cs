@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Runtime.InteropServices;
 
-using Microsoft.WindowsCE.Forms;
 
 using Telnorel.EnhancedControls;
 

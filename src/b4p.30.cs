@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using hssNET;
 using Telnorel.EnhancedControls;
 
 namespace Telnorel

@@ -1,9 +1,6 @@
 using System;
 using bList = bControls.bList;
-using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using Telnorel.EnhancedControls;
-using Telnorel;
 
 namespace Telnorel
 {

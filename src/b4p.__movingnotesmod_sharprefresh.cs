@@ -1,5 +1,4 @@
 using System;
-using Microsoft.WindowsCE.Forms;
 using Telnorel.EnhancedControls;
 
 namespace Telnorel {

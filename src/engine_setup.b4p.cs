@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using hssNET;
-using Microsoft.WindowsCE.Forms;
 using ImageLib;
-using Telnorel;
 using Telnorel.EnhancedControls;
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Net.Sockets;
 
 namespace Telnorel
 {
