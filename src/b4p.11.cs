@@ -166,14 +166,14 @@ namespace Telnorel
 		} catch(Exception __error) {
 		// Errors are shown and "" is returned, the same as on success, so callers cannot tell that
 		// setup failed.
-		ShowError(__error, "_movingnotesmod_gamesetup");; return "";}}
+		ShowError(__error, "_movingnotesmod_gamesetup"); return "";}}
 		
 		string __movingnotesmod_linktostartgamebutton_click() {
 		try {
 		__movingnotesmod_startgamebutton_click();
 		return "";
 		} catch(Exception __error) {
-		ShowError(__error, "_movingnotesmod_linktostartgamebutton_click");; return "";}}
+		ShowError(__error, "_movingnotesmod_linktostartgamebutton_click"); return "";}}
 		
 		/// <summary>
 		/// instructioncount drives the opening steps. "1" shows the pause hint and moves to "2".
@@ -231,7 +231,7 @@ namespace Telnorel
 		}
 		return "";
 		} catch(Exception __error) {
-		ShowError(__error, "_movingnotesmod_startgamebutton_click");; return "";}}
+		ShowError(__error, "_movingnotesmod_startgamebutton_click"); return "";}}
 		
 	}
 }

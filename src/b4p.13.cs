@@ -71,7 +71,6 @@ __movingnotesmod_sharp4.Visible = bool.Parse("false".ToLower(b4p.cul));
 __movingnotesmod_sharp5.Visible = bool.Parse("false".ToLower(b4p.cul));
  break; }
 }
-;
 // Each BringToFront call lifts its control above those raised before it, so the last call wins.
 // panel21 ends frontmost, both red lines sit above the sharps, and reordering these calls changes
 // what covers what.
@@ -84,9 +83,9 @@ __movingnotesmod_redline.BringToFront();
 __movingnotesmod_redline2.BringToFront();
 __movingnotesmod_panel21.BringToFront();
  } 
-       catch (Exception e318) {
-ShowError(e318,"_movingnotesmod_sharprefreshcomposer");
- };
+       catch (Exception ex) {
+ShowError(ex,"_movingnotesmod_sharprefreshcomposer");
+ }
 		return "";
 }
 }

@@ -148,7 +148,7 @@ namespace Telnorel
 	          // the user should not play instantly, he needs to press play.
 	          indexText="0";
 	          // An empty record list gives -1 here, so the loop body never runs.
-	          double lastIndex=-1 + Convert.ToDouble(this.__movingnotesmod_notelinerecords.Count+"");
+	          double lastIndex=-1 + this.__movingnotesmod_notelinerecords.Count;
 	          Double __forvar0=indexText==""?0:double.Parse(indexText,cul);
                   for (;__forvar0 <= lastIndex ; __forvar0+=1)
 	          {
@@ -187,7 +187,7 @@ namespace Telnorel
 	              }
                       // The body indexes records by parsing indexText, so indexText has to advance
                       // in step with __forvar0.
-                      indexText=(__forvar0+1).ToString((IFormatProvider)cul);
+                      indexText=(__forvar0+1).ToString(cul);
 	          }
 	          // Records are cleared only after the loop, because the loop reads them.
 	          this.__movingnotesmod_notelinerecords.Clear ();
@@ -248,7 +248,7 @@ namespace Telnorel
 	  {
 	      // The negated comparison is turned into text and tested against "true"; it is the same
 	      // as a plain "not instruments" test.
-	      if ((!LCompareEqual(var__movingnotesmod_gametype,"instruments")).ToString((IFormatProvider)cul).ToLower(cul).ToLower(cul) == "true")
+	      if ((!LCompareEqual(var__movingnotesmod_gametype,"instruments")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
 	      {
 	          var__movingnotesmod_tempo=((Control) this.__movingnotesmod_tempotextbox).Text;
 	          var__movingnotesmod_faster=((Control) this.__movingnotesmod_fastertextbox).Text;
@@ -262,7 +262,7 @@ namespace Telnorel
 	          this.__movingnotesmod_tempolight.Enabled=bool.Parse("true".ToLower(cul));
 	          // Focus moves to hardkeys only when its BackColor ARGB matches this exact signed
 	          // value. The same colour with a different alpha does not match.
-	          if (((Control) this.__movingnotesmod_hardkeys).BackColor.ToArgb ().ToString((IFormatProvider)cul) == "-16776961")
+	          if (((Control) this.__movingnotesmod_hardkeys).BackColor.ToArgb ().ToString(cul) == "-16776961")
 	          {
 	              ((Control) this.__movingnotesmod_hardkeys).Focus ();
 	          }
@@ -298,7 +298,7 @@ namespace Telnorel
     {
       try
 	  {
-	      this.__movingnotesmod_scorebox.Text=(double.Parse(this.__movingnotesmod_scorebox.Text,(IFormatProvider)cul)+1).ToString((IFormatProvider)cul);
+	      this.__movingnotesmod_scorebox.Text=(double.Parse(this.__movingnotesmod_scorebox.Text,cul)+1).ToString(cul);
     
 	  return "";
 	  }
@@ -317,7 +317,7 @@ namespace Telnorel
         
       try
 	  {
-	      channelText=__movingnotesmod_speaker.playSound(__movingnotesmod_errorsound.Value()).ToString((IFormatProvider)cul);
+	      channelText=__movingnotesmod_speaker.playSound(__movingnotesmod_errorsound.Value()).ToString(cul);
 	      // An empty channel text selects channel 0.
 	      __movingnotesmod_channel2.Value = __movingnotesmod_speaker.channel((int)((channelText==""?0:double.Parse(channelText,cul))));
 	      __movingnotesmod_channel2.Pan = 0;
@@ -326,7 +326,7 @@ namespace Telnorel
 	      this.__movingnotesmod_infotext.BackColor=Color.FromArgb(0,240,240);
 	      // The score is lowered before the threshold checks below so they see the new value. Text
 	      // that does not parse throws, and the exception goes to the catch.
-	      this.__movingnotesmod_scorebox.Text=(double.Parse(this.__movingnotesmod_scorebox.Text,(IFormatProvider)cul)-1).ToString((IFormatProvider)cul);
+	      this.__movingnotesmod_scorebox.Text=(double.Parse(this.__movingnotesmod_scorebox.Text,cul)-1).ToString(cul);
 	      // Random hints, "wait for the note" reminders, miss warnings and the abort path are all
 	      // limited to the "random" game type. Other types only play the error sound, recolour the
 	      // info text and lower the score.
@@ -437,21 +437,21 @@ namespace Telnorel
 	          // Score is compared as text against exact values. It drops by 1 per call, so each
 	          // threshold fires once on the way down, and again only if the score climbs back
 	          // above it and falls to it once more.
-	          if (this.__movingnotesmod_scorebox.Text==(-5).ToString((IFormatProvider)cul))
+	          if (this.__movingnotesmod_scorebox.Text==(-5).ToString(cul))
 	          {
 	              this.__movingnotesmod_infotext.Text="I warn you!";
 	              var__movingnotesmod_infodisplaytime="20";
 	              ((Control) this.__movingnotesmod_panel9).Visible = bool.Parse("true".ToLower(cul));
 	              ((Control) this.__movingnotesmod_panel9).BringToFront ();
 	          }
-	          else if (this.__movingnotesmod_scorebox.Text==(-10).ToString((IFormatProvider)cul))
+	          else if (this.__movingnotesmod_scorebox.Text==(-10).ToString(cul))
 	          {
 	              this.__movingnotesmod_infotext.Text="This is your last warning! You\'re not doing it well!";
 	              var__movingnotesmod_infodisplaytime="20";
 	              ((Control) this.__movingnotesmod_panel9).Visible = bool.Parse("true".ToLower(cul));
 	              ((Control) this.__movingnotesmod_panel9).BringToFront ();
 	          }
-	          else if (this.__movingnotesmod_scorebox.Text==(-15).ToString((IFormatProvider)cul))
+	          else if (this.__movingnotesmod_scorebox.Text==(-15).ToString(cul))
 	          {
 	              // Reaching -15 pauses the game and then aborts the level.
 	              this.__movingnotesmod_infotext.Text="You loose my patient. I\'ll abort the level.";
@@ -463,21 +463,21 @@ namespace Telnorel
 	              // during which the form handles no input. The text is drawn before each sleep,
 	              // so every countdown text shows while it waits.
 	              this.__movingnotesmod_infotext.Refresh ();
-	              System.Threading.Thread.Sleep ((int)(2000));
+	              System.Threading.Thread.Sleep (2000);
 	              this.__movingnotesmod_infotext.Text="Aborting... 5";
 	              ((Control) this.__movingnotesmod_panel9).Visible = bool.Parse("true".ToLower(cul));
 	              ((Control) this.__movingnotesmod_panel9).BringToFront ();
 	              this.__movingnotesmod_infotext.Refresh ();
-	              System.Threading.Thread.Sleep ((int)(1000));
+	              System.Threading.Thread.Sleep (1000);
 	              this.__movingnotesmod_infotext.Text="Aborting... 4";
 	              this.__movingnotesmod_infotext.Refresh ();
-	              System.Threading.Thread.Sleep ((int)(1000));
+	              System.Threading.Thread.Sleep (1000);
 	              this.__movingnotesmod_infotext.Text="Aborting... 3";
 	              this.__movingnotesmod_infotext.Refresh ();
-	              System.Threading.Thread.Sleep ((int)(1000));
+	              System.Threading.Thread.Sleep (1000);
 	              this.__movingnotesmod_infotext.Text="Aborting... 2";
 	              this.__movingnotesmod_infotext.Refresh ();
-	              System.Threading.Thread.Sleep ((int)(1000));
+	              System.Threading.Thread.Sleep (1000);
 	              this.__movingnotesmod_infotext.Text="Aborting... 1";
 	              this.__movingnotesmod_infotext.BackColor=Color.FromArgb(0,240,240);
 	              __movingnotesmod_gameaborted ();
@@ -500,7 +500,7 @@ namespace Telnorel
     {
       try
 	  {
-	      this.__movingnotesmod_missbox.Text=(double.Parse(this.__movingnotesmod_missbox.Text,(IFormatProvider)cul)+1).ToString((IFormatProvider)cul);
+	      this.__movingnotesmod_missbox.Text=(double.Parse(this.__movingnotesmod_missbox.Text,cul)+1).ToString(cul);
     
 	  return "";
 	  }
@@ -569,7 +569,7 @@ namespace Telnorel
       // In setups other than Piano, the panel sits right of homebutton1 and is bottom-aligned to
       // fheight. For example, fheight 600 with the collapsed height of 35 gives a Top of 565
       // units. An empty fheight gives a negative Top.
-      if ((!LCompareEqual(var__movingnotesmod_setup,"Piano")).ToString((IFormatProvider)cul).ToLower(cul).ToLower(cul) == "true")
+      if ((!LCompareEqual(var__movingnotesmod_setup,"Piano")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
       {
           ((Control) this.__movingnotesmod_panel10).Left = (int)((double)(__movingnotesmod_homebutton1.Width/fixX)*fixX);
           ((Control) this.__movingnotesmod_panel10).Top = (int)(((var__movingnotesmod_fheight==""?0:double.Parse(var__movingnotesmod_fheight,cul))-
@@ -636,7 +636,7 @@ namespace Telnorel
 	      ((Control) this.__movingnotesmod_panel19).BringToFront ();
 	      // The panel is bottom-aligned to fheight in setups other than Piano. Its Left is then
 	      // re-anchored to panel10's right edge, so panel10 has to be laid out first.
-	      if ((!LCompareEqual(var__movingnotesmod_setup,"Piano")).ToString((IFormatProvider)cul).ToLower(cul).ToLower(cul) == "true")
+	      if ((!LCompareEqual(var__movingnotesmod_setup,"Piano")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
 	      {
 	          ((Control) this.__movingnotesmod_panel19).Top = (int)(((var__movingnotesmod_fheight==""?0:double.Parse(var__movingnotesmod_fheight,cul))-
 	          (double)(((Control) this.__movingnotesmod_panel19).Height/fixY)) * 
@@ -665,7 +665,7 @@ namespace Telnorel
       try
 	  {
 	      ((Control) this.__movingnotesmod_tempotextbox).Text=Convert.ToString(this.__movingnotesmod_trackbar1.Value);
-	      ((System.Windows.Forms.Timer) this.__movingnotesmod_timer1).Interval = (int)(this.__movingnotesmod_trackbar1.Value);
+	      ((System.Windows.Forms.Timer) this.__movingnotesmod_timer1).Interval = this.__movingnotesmod_trackbar1.Value;
     
 	  return "";
 	  }

@@ -42,7 +42,7 @@ namespace Telnorel
 						}
 						// Type 1 takes the tempo text unchanged as the timer interval in
 						// milliseconds.
-						s2 = ((Control)(CEnhancedTextBox)__movingnotesmod_tempotextbox).Text.ToString(cul);
+						s2 = ((Control)(CEnhancedTextBox)__movingnotesmod_tempotextbox).Text;
 						b = true;
 					}
 					if (s7 == ("2"))
@@ -173,12 +173,12 @@ namespace Telnorel
 				__movingnotesmod_timer3.Interval = (int)(s2 == "" ? 0 : double.Parse(s2, cul));
 				return "";
 			}
-			catch (Exception exc5944)
+			catch (Exception ex)
 			{
 				// Any failure is reported with the method's name and "" is still returned. Nothing
 				// after the failing step runs, so the timer keeps the enabled state and interval
 				// it had before.
-				ShowError(exc5944, "_movingnotesmod_duration");
+				ShowError(ex, "_movingnotesmod_duration");
 				return "";
 			}
 		}
@@ -277,9 +277,9 @@ namespace Telnorel
 				__movingnotesmod_compressspacing();
 				return "";
 			}
-			catch (Exception exc159051239)
+			catch (Exception ex)
 			{
-				ShowError(exc159051239, "_movingnotesmod_deletenote_click");
+				ShowError(ex, "_movingnotesmod_deletenote_click");
 				return "";
 			}
 		}

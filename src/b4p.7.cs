@@ -95,7 +95,7 @@ namespace Telnorel
                 // Hide the loading panel and dispose the bar. Removing it from both tables makes
                 // the next refresh create a new one.
                 __movingnotesmod_panel12.Visible = bool.Parse("false".ToLower(cul));
-                if ((htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]) != null && (htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]) != null)
+                if ((htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]) != null)
                 {
                     CEnhancedObject.htObjectNames.Remove(((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]));
                     ((ProgressBar.ProgressBar)htControls["_" + Other.FixRuntimeControlName("listLoader", "movingnotesmod").ToLower(cul)]).Dispose();
@@ -126,7 +126,7 @@ namespace Telnorel
                 __movingnotesmod_gameformshow();
                 // The chooser list is disposed only after play has started, and it is removed from
                 // both tables so a later refresh can rebuild it.
-                if (((bList)htControls["__movingnotesmod_levellist"]) != null && ((bList)htControls["__movingnotesmod_levellist"]) != null)
+                if (((bList)htControls["__movingnotesmod_levellist"]) != null)
                 {
                     CEnhancedObject.htObjectNames.Remove(((bList)htControls["__movingnotesmod_levellist"]));
                     ((bList)htControls["__movingnotesmod_levellist"]).Dispose();

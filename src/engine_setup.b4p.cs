@@ -50,8 +50,8 @@ _movingnotesmod_table1.AddEvents();
 ((Control)__movingnotesmod_loaderpanel).BringToFront();
 ((Control)__movingnotesmod_loaderpanel).Top = (int)(0*fixY);
 ((Control)__movingnotesmod_loaderpanel).Left = (int)(0*fixX);
-((Control)__movingnotesmod_loaderpanel).Width = (int)((var__movingnotesmod_fwidth==""?0:double.Parse(var__movingnotesmod_fwidth,(IFormatProvider)cul))*fixX);
-((Control)__movingnotesmod_loaderpanel).Height = (int)((var__movingnotesmod_fheight==""?0:double.Parse(var__movingnotesmod_fheight,(IFormatProvider)cul))*fixY);
+((Control)__movingnotesmod_loaderpanel).Width = (int)((var__movingnotesmod_fwidth==""?0:double.Parse(var__movingnotesmod_fwidth,cul))*fixX);
+((Control)__movingnotesmod_loaderpanel).Height = (int)((var__movingnotesmod_fheight==""?0:double.Parse(var__movingnotesmod_fheight,cul))*fixY);
 if(htControls[("__movingnotesmod_progressbar")]!=null){
 // The old bar is taken out of the name map first, so the replaced instance does not stay keyed
 // there after a new one is registered under the same name.
@@ -68,7 +68,7 @@ __movingnotesmod_progressbar.Minimum=(int)(0);
 // The four extra steps cover the four noteCalc table loads below, each of which adds exactly 1.
 // For example, a note count of 20 gives a maximum of 24. If the note count text is not a number,
 // the parse throws here and setup ends in the catch block.
-__movingnotesmod_progressbar.Maximum=(int)(double.Parse(__movingnotesmod_notecount.Text,(IFormatProvider)cul)+4);
+__movingnotesmod_progressbar.Maximum=(int)(double.Parse(__movingnotesmod_notecount.Text,cul)+4);
 // In random mode the clef text is set from the chosen clef and the upper bar is raised before the
 // sharps are arranged.
 if(LCompareEqual( ( var__movingnotesmod_gametype ), ( "random" ))){
@@ -147,16 +147,16 @@ _movingnotesmod_eightnotetable.AddEvents();
 // least 800 ms to setup.
 __movingnotesmod_progressbar.Value = (int)(__movingnotesmod_progressbar.Value+1);
 __movingnotesmod_label27.Text = "loading Settings";
-Thread.Sleep((int)(200));
+Thread.Sleep(200);
 ((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).LoadCSV("noteCalc2.csv",","[0],bool.Parse((true).ToString(cul)),bool.Parse((true).ToString(cul)));
 __movingnotesmod_progressbar.Value = (int)(__movingnotesmod_progressbar.Value+1);
-Thread.Sleep((int)(200));
+Thread.Sleep(200);
 ((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).LoadCSV("noteCalc3.csv",","[0],bool.Parse((true).ToString(cul)),bool.Parse((true).ToString(cul)));
 __movingnotesmod_progressbar.Value = (int)(__movingnotesmod_progressbar.Value+1);
-Thread.Sleep((int)(200));
+Thread.Sleep(200);
 ((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).LoadCSV("noteCalc4.csv",","[0],bool.Parse((true).ToString(cul)),bool.Parse((true).ToString(cul)));
 __movingnotesmod_progressbar.Value = (int)(__movingnotesmod_progressbar.Value+1);
-Thread.Sleep((int)(200));
+Thread.Sleep(200);
 // Row 0 of each note table holds that note type's size, and it is kept as a string.
 var__movingnotesmod_notesizewholenote = ((string)((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).GetCell("settings",(int)(0),bool.Parse((true).ToString(cul))));
 var__movingnotesmod_notesizehalfnote = ((string)((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).GetCell("settings",(int)(0),bool.Parse((true).ToString(cul))));
@@ -197,7 +197,7 @@ if(htControls[("__movingnotesmod_pen1")]!=null){
 CEnhancedObject.htObjectNames.Remove(htControls[("__movingnotesmod_pen1")]);
 }
 // An empty colour string gives ARGB 0, which has alpha 0, so the staff lines would be invisible.
-__movingnotesmod_pen1=new ImageLib.Pen(Color.FromArgb((int)(var__movingnotesmod_stafflinecolor==""?0:double.Parse(var__movingnotesmod_stafflinecolor,(IFormatProvider)cul))));
+__movingnotesmod_pen1=new ImageLib.Pen(Color.FromArgb((int)(var__movingnotesmod_stafflinecolor==""?0:double.Parse(var__movingnotesmod_stafflinecolor,cul))));
 htControls[("__movingnotesmod_pen1")]=__movingnotesmod_pen1;
 CEnhancedObject.htObjectNames[__movingnotesmod_pen1]="__movingnotesmod_pen1";
 // The five staff lines sit at 1/4, 3/8, 1/2, 5/8 and 3/4 of the staff height, one eighth apart,
@@ -274,7 +274,7 @@ __movingnotesmod_sharp5.Top = (int)(((double)((CEnhancedTable)htControls["__movi
 __movingnotesmod_formlib1.ChangeFont((Control)CEnhancedObject.GetControlStringOrRef("movingnotesmod","sharp5"),(string)("maestro"));
 }
 __movingnotesmod_progressbar.Value=(int)(20);
-__movingnotesmod_gclef.ForeColor = Color.FromArgb((int)(var__movingnotesmod_clefcolor==""?0:double.Parse(var__movingnotesmod_clefcolor,(IFormatProvider)cul)));
+__movingnotesmod_gclef.ForeColor = Color.FromArgb((int)(var__movingnotesmod_clefcolor==""?0:double.Parse(var__movingnotesmod_clefcolor,cul)));
 ((Control)__movingnotesmod_redline).BringToFront();
 ((Control)__movingnotesmod_redline2).BringToFront();
 ((Control)__movingnotesmod_redline).Top = (int)((double)(((Control)__movingnotesmod_mainstaff).Top/fixY)*fixY);
@@ -725,9 +725,9 @@ __movingnotesmod_progressbar.Value = (int)(100);
 __movingnotesmod_gameform.show();
 // For 2 s nothing else runs on this thread, between showing the form and raising panel22 with the
 // chime.
-Thread.Sleep((int)(2000));
+Thread.Sleep(2000);
 ((Control)__movingnotesmod_panel22).Visible=bool.Parse((true).ToString(cul));
-Other.Sound((Path.Combine(b4pdir,"wavChime.wav").ToString(cul)));
+Other.Sound((Path.Combine(b4pdir,"wavChime.wav")));
 ((Control)__movingnotesmod_panel22).BringToFront();
 // This is the same as testing that the game type is not "random". Only random mode shows a
 // qualified score and the note count, and every other mode shows 0 for both.
