@@ -75,8 +75,6 @@ namespace Telnorel
 		string __movingnotesmod_levelfinished()
 		{
 			string _averesult = "";
-			string ____format1 = "";
-			string ____format2 = "";
 			try
 			{
 				__movingnotesmod_scoreform.show();
@@ -97,10 +95,8 @@ namespace Telnorel
 				// hits. Example: 8 of 10 notes with skill 60.00 and 120 points gives 80.00, skill
 				// 70.00 and 128.
 				_averesult = ((double.Parse(__movingnotesmod_hitslabel.Text, cul) / ((Telnorel.EnhancedControls.CEnhancedTable)(htControls["__movingnotesmod_table1"])).dataTable.DefaultView.Count)).ToString(cul);
-				____format1 = "F2".ToLower(cul);
-				__movingnotesmod_scorelabel.Text = (((_averesult == "" ? 0 : double.Parse(_averesult, cul)) * 100)).ToString(____format1, cul);
-				____format2 = "F2".ToLower(cul);
-				__movingnotesmod_aveskill.Text = (((double.Parse(__usermodule_averageskill.Text, cul) + double.Parse(__movingnotesmod_scorelabel.Text, cul)) / 2)).ToString(____format2, cul);
+				__movingnotesmod_scorelabel.Text = (((_averesult == "" ? 0 : double.Parse(_averesult, cul)) * 100)).ToString("F2", cul);
+				__movingnotesmod_aveskill.Text = (((double.Parse(__usermodule_averageskill.Text, cul) + double.Parse(__movingnotesmod_scorelabel.Text, cul)) / 2)).ToString("F2", cul);
 				__movingnotesmod_totalhits.Text = ((double.Parse(__usermodule_totalpoints.Text, cul) + double.Parse(__movingnotesmod_hitslabel.Text, cul))).ToString(cul);
 				// The user module labels take the new totals here, while the score form is still
 				// shown; the Next handler then writes totalhits and aveskill into the tables.
@@ -167,10 +163,10 @@ namespace Telnorel
 			string _retryresult = "";
 			string _gotrec = "";
 			string ____stop4r = "";
-			double ____stop4 = 0;
-			double ____step4 = 0;
-			double ____stop5r = 0;
-			double ____stop5 = 0;
+			double lastColumn = 0;
+			double column = 0;
+			double row = 0;
+			double lastRow = 0;
 			try
 			{
 				if (!(double.Parse(__movingnotesmod_scorelabel.Text, cul) >= (var__movingnotesmod_qualifiedscore == "" ? 0 : double.Parse(var__movingnotesmod_qualifiedscore, cul))))
@@ -188,19 +184,19 @@ namespace Telnorel
 				if (LCompareEqual(var__movingnotesmod_gametype, "songs"))
 				{
 					____stop4r = "4";
-					____stop4 = __movingnotesmod_backuptable.dataTable.Columns.Count - 1;
-					____step4 = (____stop4r == "" ? 0 : double.Parse(____stop4r, cul));
+					lastColumn = __movingnotesmod_backuptable.dataTable.Columns.Count - 1;
+					column = (____stop4r == "" ? 0 : double.Parse(____stop4r, cul));
 					// Player columns start at index 4; columns before that are never matched. The
 					// loop bound comes from the data table's columns and the name from the grid
 					// column styles, so both must list columns in the same order.
-					while (____step4 <= ____stop4)
+					while (column <= lastColumn)
 					{
 						if (LCompareEqual(var__movingnotesmod_userholder, __movingnotesmod_backuptable.TableStyles[0].GridColumnStyles[((int)(____stop4r == "" ? 0 : double.Parse(____stop4r, cul)))].MappingName))
 						{
 							_gotrec = "true";
 						}
-						____step4 = ____step4 + 1;
-						____stop4r = ____step4.ToString(cul);
+						column = column + 1;
+						____stop4r = column.ToString(cul);
 					}
 					if (LCompareEqual(_gotrec, "true"))
 					{
@@ -226,9 +222,9 @@ namespace Telnorel
 				// the loop.
 				__usermodule_table1.dataTable.DefaultView.Sort = "id DESC";
 				_gotrec = "0";
-				____stop5 = __usermodule_table1.dataTable.DefaultView.Count - 1;
-				____stop5r = (_gotrec == "" ? 0 : double.Parse(_gotrec, cul));
-				while (____stop5r <= ____stop5)
+				lastRow = __usermodule_table1.dataTable.DefaultView.Count - 1;
+				row = (_gotrec == "" ? 0 : double.Parse(_gotrec, cul));
+				while (row <= lastRow)
 				{
 					if (((string)(__usermodule_table1.GetCell("id", ((int)(_gotrec == "" ? 0 : double.Parse(_gotrec, cul))), true))) == __usermodule_playerid.Text)
 					{
@@ -247,16 +243,16 @@ namespace Telnorel
 						}
 						System.Windows.Forms.MessageBox.Show("Last Play Score Recorded to " + ((string)(__usermodule_table1.GetCell("name", ((int)(_gotrec == "" ? 0 : double.Parse(_gotrec, cul))), true))), "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 					}
-					____stop5r = ____stop5r + 1;
-					_gotrec = ____stop5r.ToString(cul);
+					row = row + 1;
+					_gotrec = row.ToString(cul);
 				}
 				// Same update for table2. This loop must run after the table1 loop: only here is
 				// currentlevel raised, and the table1 level check reads the old value, so swapping
 				// the loops would stop table1's level from rising.
 				_gotrec = "0";
-				____stop5 = __usermodule_table2.dataTable.DefaultView.Count - 1;
-				____stop5r = (_gotrec == "" ? 0 : double.Parse(_gotrec, cul));
-				while (____stop5r <= ____stop5)
+				lastRow = __usermodule_table2.dataTable.DefaultView.Count - 1;
+				row = (_gotrec == "" ? 0 : double.Parse(_gotrec, cul));
+				while (row <= lastRow)
 				{
 					if (((string)(__usermodule_table2.GetCell("id", ((int)(_gotrec == "" ? 0 : double.Parse(_gotrec, cul))), true))) == __usermodule_playerid.Text)
 					{
@@ -272,8 +268,8 @@ namespace Telnorel
 							}
 						}
 					}
-					____stop5r = ____stop5r + 1;
-					_gotrec = ____stop5r.ToString(cul);
+					row = row + 1;
+					_gotrec = row.ToString(cul);
 				}
 				var__movingnotesmod_ongame = "false";
 				if (LCompareEqual(var__movingnotesmod_gametype, "random"))
@@ -309,17 +305,17 @@ namespace Telnorel
 				// still be in htControls: a missing key casts to null, and the exception skips the
 				// rest of this cleanup, including the counter reset.
 				_gotrec = var__movingnotesmod_lastnote;
-				____stop5 = (var__movingnotesmod_nnamer == "" ? 0 : double.Parse(var__movingnotesmod_nnamer, cul));
-				____stop5r = (_gotrec == "" ? 0 : double.Parse(_gotrec, cul));
-				while (____stop5r <= ____stop5)
+				lastRow = (var__movingnotesmod_nnamer == "" ? 0 : double.Parse(var__movingnotesmod_nnamer, cul));
+				row = (_gotrec == "" ? 0 : double.Parse(_gotrec, cul));
+				while (row <= lastRow)
 				{
 					____stop4r = "_" + Other.FixRuntimeControlName("note" + _gotrec, "movingnotesmod").ToLower(cul);
 					string __destroy6 = "";
 					__destroy6 = ((Telnorel.EnhancedControls.CEnhancedImageButton)(htControls[____stop4r])).propName;
 					((Telnorel.EnhancedControls.CEnhancedImageButton)(htControls[____stop4r])).Dispose();
 					htControls.Remove(__destroy6);
-					____stop5r = ____stop5r + 1;
-					_gotrec = ____stop5r.ToString(cul);
+					row = row + 1;
+					_gotrec = row.ToString(cul);
 				}
 				// Both counters return to "0" only after every note is removed.
 				var__movingnotesmod_lastnote = "0";

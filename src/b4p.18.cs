@@ -270,16 +270,16 @@ namespace Telnorel
             }
         }
 
-        // d is how far, in design units, the staff has moved: the notes and ledger lines that
+        // movedBy is how far, in design units, the staff has moved: the notes and ledger lines that
         // sit on it move with it.
-        private string __movingnotesmod_mainstaffrefresh(string d)
+        private string __movingnotesmod_mainstaffrefresh(string movedBy)
         {
             try
             {
                 WinForms.Control mainStaff = (WinForms.Control)__movingnotesmod_mainstaff;
                 foreach (System.Collections.DictionaryEntry entry in new System.Collections.Hashtable(htControls))
                     if (System.Text.RegularExpressions.Regex.IsMatch((string)entry.Key, "^__movingnotesmod_(nota|1linya|2linya|note|line|line2|lyric)[0-9]+$"))
-                        ((WinForms.Control)entry.Value).Top += (int)(double.Parse(d, cul) * fixY);
+                        ((WinForms.Control)entry.Value).Top += (int)(double.Parse(movedBy, cul) * fixY);
                 if (LCompareEqual(var__movingnotesmod_clef, "&"))
                 {
                     if (LCompareEqual(var__movingnotesmod_setup, "Violin"))

@@ -14,7 +14,7 @@ string _lin2="";
 try {
 // With an empty table nothing is loaded and timer3 is not touched, so a tick cannot read a row
 // that is not there.
-if (((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).dataTable.DefaultView.Count.ToString(cul) != "0") { 
+if (((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).dataTable.DefaultView.Count.ToString(cul) != "0") { 
 // Sample N is the one the tick handler plays for pitch code N, so this load order defines the
 // pitch codes.
 __movingnotesmod_sound1.load(b4pdir+"\\wavC1.wav");
@@ -74,58 +74,58 @@ __movingnotesmod_sound23.frequency((uint)(double)((double.Parse("24000", cul))))
 __movingnotesmod_sound24.frequency((uint)(double)((double.Parse("24000", cul))));
 __movingnotesmod_sound25.frequency((uint)(double)((double.Parse("24000", cul))));
 __movingnotesmod_sound26.frequency((uint)(double)((double.Parse("24000", cul))));
- };
+ }
 // Maximum is set before Minimum and Value is set last, so the default 2000 falls inside 100 to
 // 4000 when it is assigned.
-__movingnotesmod_trackbar1.Maximum = (int)(4000);
-__movingnotesmod_trackbar1.SmallChange = (int)(50);
-__movingnotesmod_trackbar1.LargeChange = (int)(100);
-__movingnotesmod_trackbar1.Minimum = (int)(100);
-__movingnotesmod_trackbar1.Value = (int)(2000);
+__movingnotesmod_trackbar1.Maximum = 4000;
+__movingnotesmod_trackbar1.SmallChange = 50;
+__movingnotesmod_trackbar1.LargeChange = 100;
+__movingnotesmod_trackbar1.Minimum = 100;
+__movingnotesmod_trackbar1.Value = 2000;
 __movingnotesmod_timer3.Enabled = bool.Parse(("True").ToLower(cul));
 // The tick interval in milliseconds is the slider value, so the default is one note every 2000 ms
 // and the range is 100 to 4000 ms.
-__movingnotesmod_timer3.Interval = (int)((double)(__movingnotesmod_trackbar1.Value));
+__movingnotesmod_timer3.Interval = __movingnotesmod_trackbar1.Value;
 // This is the offset in unscaled units that moves the first row's note to x 60. For example, if
 // the first note is at 200 * fixX, the offset is -140, and every note and ledger line then moves
 // by -140.
-string _diffx = ((double)(((CEnhancedImageButton)htControls[(object)("_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nNumber" ,0 , true ) ,"movingnotesmod" ).ToLower(cul))]).Left / b4p.fixX) * -1 + 60).ToString(cul);
+string _diffx = ((double)(((CEnhancedImageButton)htControls[("_" + Other.FixRuntimeControlName("nota" + (string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nNumber" ,0 , true ) ,"movingnotesmod" ).ToLower(cul))]).Left / b4p.fixX) * -1 + 60).ToString(cul);
 // The offset is always computed, but it is only applied when follow notes is checked.
 if ((__movingnotesmod_follownotes.Checked).ToString(b4p.cul).ToLower(b4p.cul) == (true).ToString(b4p.cul).ToLower(b4p.cul)) { 
 {
-double n9 = 0;
-double i9 = ((double)(((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).dataTable.DefaultView.Count) - 1);
+double row = 0;
+double lastRow = ((double)(((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).dataTable.DefaultView.Count) - 1);
 // Each row moves its own image by the same offset. If two rows share an nNumber, that image is
 // moved once for each row.
-for (n9 = 0; n9 <= i9; n9 += 1) {
-_nbr = (string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nNumber" ,(int)(n9) , true );
-CEnhancedImageButton _nota4 = ((CEnhancedImageButton)htControls[(object)("_" + Other.FixRuntimeControlName("nota" + _nbr ,"movingnotesmod").ToLower(cul))]);
+for (row = 0; row <= lastRow; row += 1) {
+_nbr = (string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nNumber" ,(int)(row) , true );
+CEnhancedImageButton _note = ((CEnhancedImageButton)htControls[("_" + Other.FixRuntimeControlName("nota" + _nbr ,"movingnotesmod").ToLower(cul))]);
 // Left is divided by fixX, shifted in unscaled units, scaled back and truncated to int, so the
 // spacing between notes is kept.
-_nota4.Left = (int)((double)((((_nota4.Left) / (double)(b4p.fixX)) + (double.Parse(_diffx, cul))) * (double)(b4p.fixX)));
+_note.Left = (int)((double)((((_note.Left) / (double)(b4p.fixX)) + (double.Parse(_diffx, cul))) * (double)(b4p.fixX)));
 // An empty nLinya1 means the row has no first ledger line to move.
-if (!((string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nLinya1" ,(int)(n9) , true ) == "")) { 
-_lin1 = (string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nLinya1" ,(int)(n9) , true );
-CEnhancedImage _lin = ((CEnhancedImage)htControls[(object)("_" + Other.FixRuntimeControlName("1linya" + _lin1 ,"movingnotesmod").ToLower(cul))]);
+if (!((string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nLinya1" ,(int)(row) , true ) == "")) { 
+_lin1 = (string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nLinya1" ,(int)(row) , true );
+CEnhancedImage _lin = ((CEnhancedImage)htControls[("_" + Other.FixRuntimeControlName("1linya" + _lin1 ,"movingnotesmod").ToLower(cul))]);
 ((Control)_lin).Left = (int)((double)(((((Control)_lin).Left / (double)(b4p.fixX)) + (double.Parse(_diffx, cul))) * (double)(b4p.fixX)));
- };
-// The second ledger line is optional in the same way and is moved independently of the first.
-if (!((string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nLinya2" ,(int)(n9) , true ) == "")) { 
-_lin2 = (string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nLinya2" ,(int)(n9) , true );
-CEnhancedImage _lin = ((CEnhancedImage)htControls[(object)("_" + Other.FixRuntimeControlName("2linya" + _lin2 ,"movingnotesmod").ToLower(cul))]);
-((Control)_lin).Left = (int)((double)(((((Control)_lin).Left / (double)(b4p.fixX)) + (double.Parse(_diffx, cul))) * (double)(b4p.fixX)));
- };
  }
-};
- };
- };
+// The second ledger line is optional in the same way and is moved independently of the first.
+if (!((string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nLinya2" ,(int)(row) , true ) == "")) { 
+_lin2 = (string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nLinya2" ,(int)(row) , true );
+CEnhancedImage _lin = ((CEnhancedImage)htControls[("_" + Other.FixRuntimeControlName("2linya" + _lin2 ,"movingnotesmod").ToLower(cul))]);
+((Control)_lin).Left = (int)((double)(((((Control)_lin).Left / (double)(b4p.fixX)) + (double.Parse(_diffx, cul))) * (double)(b4p.fixX)));
+ }
+ }
+}
+ }
+ }
 return "";
  } catch (Exception ex) {
 // Any failed lookup, cast or parse ends the method here, so notes already moved stay where they
 // are.
 ShowError(ex, "_movingnotesmod_playcomposed");
 return "";
- };
+ }
 }
 /// <summary>
 /// Plays the sample for the row selected by notetimectr. This handler reads the counter but never
@@ -140,7 +140,7 @@ try {
 _g = false;
 // The counter text is parsed with the app culture and truncated to a row index; text that is not a
 // number ends up in the catch.
-_nota = (string)((CEnhancedTable)htControls[(object)("__movingnotesmod_composertable")]).GetCell("nPitch" ,(int)(double.Parse(__movingnotesmod_notetimectr.Text, b4p.cul)) , true );
+_nota = (string)((CEnhancedTable)htControls[("__movingnotesmod_composertable")]).GetCell("nPitch" ,(int)(double.Parse(__movingnotesmod_notetimectr.Text, b4p.cul)) , true );
 // This loop runs at most twice. A code from 1 to 26 plays and exits. Any other non-empty code
 // exits silently. An empty code is replaced by "0", which matches nothing but is non-empty, so the
 // second pass exits.
@@ -328,10 +328,10 @@ __movingnotesmod_channel26.Value = __movingnotesmod_speaker.channel((int)(double
 __movingnotesmod_channel26.Pan = (uint)(130);
 __movingnotesmod_duration();
 _g = true;
- };
+ }
 // A non-empty code that is not between 1 and 26 plays nothing and still stops the loop here.
 if ((_g==true || !(_nota == ""))) {
-break;};
+break;}
 // This assignment is what keeps an empty pitch from looping forever.
 _nota = "0";
  }
@@ -339,7 +339,7 @@ return "";
  } catch (Exception ex) {
 ShowError(ex, "_movingnotesmod_timer3_tick");
 return "";
- };
+ }
 }
 }
 }

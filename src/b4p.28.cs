@@ -268,21 +268,16 @@ namespace Telnorel
 		{
 		    try
 		    {
-		    string mm;
-		    double ax;
-		    string xx;
-		    mm= "";
-		    mm= ((int)MessageBox.Show("The current entries will be deleted.", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+		    double lastRow;
+		    MessageBox.Show("The current entries will be deleted.", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 		    __movingnotesmod_navnote.Text=(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count-1).ToString(cul);
-		    xx="0";
-		    // ax is taken once before the loop. The number of deletenote_click calls therefore
+		    // lastRow is taken once before the loop. The number of deletenote_click calls therefore
 		    // equals the row count at the start, even if each call removes a row. On an empty
-		    // table ax is -1 and no deletion runs.
-		    ax=((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count - 1;
-		    for (double i = 0; i <= ax; i++ )
+		    // table lastRow is -1 and no deletion runs.
+		    lastRow=((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count - 1;
+		    for (double i = 0; i <= lastRow; i++ )
 		    {
 		       __movingnotesmod_deletenote_click();
-		       xx= ((xx == "" ? 0 : double.Parse(xx, cul))+1).ToString(cul);
 		    }
 		    __movingnotesmod_notectrl1.Text=(0).ToString(cul);
 		    __movingnotesmod_notectrl2.Text=(60).ToString(cul);

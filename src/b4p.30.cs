@@ -91,89 +91,89 @@ namespace Telnorel
 		string __movingnotesmod_gameaborted()
 		{
 			string result = "";
-			string ctrlr;
-			string ctrlc;
-			string ctrlq;
-			string ctrle;
-			string ctrlg;
-			double scr112;
-			double scr154;
-			string ctrli;
-			string ctrlpiki;
-			string ctrlpmki;
-			string ctrlk;
-			string ctrlpn;
-			string ctrlpsn;
+			string table1Name;
+			string wholeNoteTableName;
+			string halfNoteTableName;
+			string quarterNoteTableName;
+			string eightNoteTableName;
+			double lastIndex;
+			double index;
+			string noteName;
+			string lineName;
+			string line2Name;
+			string bassLineName;
+			string bassLine2Name;
+			string lyricName;
 			try
 			{
 				// Unlike the close path, aborting asks nothing and always tears the game down.
 				this.__movingnotesmod_gamepause();
-				ctrlr=((CEnhancedTable)htControls["__movingnotesmod_table1"]).propName;
+				table1Name=((CEnhancedTable)htControls["__movingnotesmod_table1"]).propName;
 				((CEnhancedTable)htControls["__movingnotesmod_table1"]).Dispose();
-				htControls.Remove(ctrlr);
-				ctrlc=((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).propName;
+				htControls.Remove(table1Name);
+				wholeNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).propName;
 				((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).Dispose();
-				htControls.Remove(ctrlc);
-				ctrlq=((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).propName;
+				htControls.Remove(wholeNoteTableName);
+				halfNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).propName;
 				((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).Dispose();
-				htControls.Remove(ctrlq);
-				ctrle=((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).propName;
+				htControls.Remove(halfNoteTableName);
+				quarterNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).propName;
 				((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).Dispose();
-				htControls.Remove(ctrle);
-				ctrlg=((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).propName;
+				htControls.Remove(quarterNoteTableName);
+				eightNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).propName;
 				((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).Dispose();
-				htControls.Remove(ctrlg);
+				htControls.Remove(eightNoteTableName);
 				var__movingnotesmod_ongame="false";
 				
 				// The result variable doubles as the loop counter and is set back to "" before
 				// returning, so the method always returns "".
 				result="0";
-				scr112=(double)((__movingnotesmod_notelinerecords.Count-1));
-				scr154=(result=="" ? 0d : double.Parse(result,cul));
+				lastIndex=(double)((__movingnotesmod_notelinerecords.Count-1));
+				index=(result=="" ? 0d : double.Parse(result,cul));
 				// Walks the record list from index 0 to Count-1; with no records the bound is -1
 				// and the body never runs. The string counter is what indexes the list and the
 				// double only bounds the loop, so both must advance together.
-				while(scr154<=scr112)
+				while(index<=lastIndex)
 				{
 					// Each per-note control is stored under "_" plus the fixed-up name, lowercased
 					// as a whole, so "Line2" and "line2" give the same key. propName is read
 					// before Dispose and then used for the removal. A missing control throws, and
 					// the remaining teardown is left undone.
-					ctrli=((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+					noteName=((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
 					((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-					htControls.Remove(ctrli);
+					htControls.Remove(noteName);
 					// Staff-line images exist only for the "&" and "?" clefs, and both branches
 					// remove the same pair. For any other clef only the note buttons are removed.
 					if(LCompareEqual(var__movingnotesmod_clef,"&"))
 					{
-						ctrlpiki=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+						lineName=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
 						((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-						htControls.Remove(ctrlpiki);
-						ctrlpmki=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+						htControls.Remove(lineName);
+						line2Name=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
 						((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-						htControls.Remove(ctrlpmki);
+						htControls.Remove(line2Name);
 					}
 					else
 					{
 						if(LCompareEqual(var__movingnotesmod_clef,"?"))
 						{
-							ctrlk=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+							bassLineName=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
 							((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-							htControls.Remove(ctrlk);
-							ctrlpn=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+							htControls.Remove(bassLineName);
+							bassLine2Name=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
 							((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-							htControls.Remove(ctrlpn);
+							htControls.Remove(bassLine2Name);
 						}
 					}
 					// Lyric labels exist only in song games.
 					if(LCompareEqual(var__movingnotesmod_gametype,"songs"))
 					{
-						ctrlpsn=((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+						lyricName=((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
 						((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(result=="" ? 0d : double.Parse(result,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-						htControls.Remove(ctrlpsn);
+						htControls.Remove(lyricName);
 					}
-					scr154++;
-					result=scr154.ToString(cul);
+					index++;
+					result=index.ToString(cul);
 				}
 				// lastnote and nnamer go back to "0" so the next game starts from the first note.
 				var__movingnotesmod_lastnote= "0" ;
@@ -333,28 +333,28 @@ namespace Telnorel
 		{
 			string result = "";
 			string ctrlb = "";
-			string ctrlc__ = "";
-			string ctrlr;
-			string ctrlc;
-			string ctrli;
-			string ctrlpiki;
-			string ctrlpmki;
-			string ctrlk;
-			string ctrlpn;
-			string ctrlom;
-			string ctrln;
-			string ctrlo;
-			string ctrlp;
-			double scr1039;
-			double scr1081;
-			string ctrlt;
-			string ctrlb30t;
-			string ctrlq30t;
-			string ctrlr5t;
-			string ctrls10t;
-			string ctrlt15t;
-			double scr1453;
-			double scr1487;
+			string indexText = "";
+			string table1Name;
+			string wholeNoteTableName;
+			string halfNoteTableName;
+			string quarterNoteTableName;
+			string eightNoteTableName;
+			string noteName;
+			string lineName;
+			string bassLineName;
+			string line2Name;
+			string bassLine2Name;
+			string lyricName;
+			double lastIndex;
+			double index;
+			string notaName;
+			string ledger1;
+			string ledger1Name;
+			string ledger2;
+			string ledger2Name;
+			string composerTableName;
+			double lastRow;
+			double row;
 			try
 			{
 				this.__movingnotesmod_gamepause();
@@ -365,58 +365,58 @@ namespace Telnorel
 				// other answer, including No, takes the else branch.
 				if(LCompareEqual(ctrlb,"6"))
 				{
-					ctrlr=((CEnhancedTable)htControls["__movingnotesmod_table1"]).propName;
+					table1Name=((CEnhancedTable)htControls["__movingnotesmod_table1"]).propName;
 					((CEnhancedTable)htControls["__movingnotesmod_table1"]).Dispose();
-					htControls.Remove(ctrlr);
-					ctrlc=((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).propName;
+					htControls.Remove(table1Name);
+					wholeNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).propName;
 					((CEnhancedTable)htControls["__movingnotesmod_wholenotetable"]).Dispose();
-					htControls.Remove(ctrlc);
-					ctrli=((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).propName;
+					htControls.Remove(wholeNoteTableName);
+					halfNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).propName;
 					((CEnhancedTable)htControls["__movingnotesmod_halfnotetable"]).Dispose();
-					htControls.Remove(ctrli);
-					ctrlpiki=((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).propName;
+					htControls.Remove(halfNoteTableName);
+					quarterNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).propName;
 					((CEnhancedTable)htControls["__movingnotesmod_quarternotetable"]).Dispose();
-					htControls.Remove(ctrlpiki);
-					ctrlpmki=((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).propName;
+					htControls.Remove(quarterNoteTableName);
+					eightNoteTableName=((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).propName;
 					((CEnhancedTable)htControls["__movingnotesmod_eightnotetable"]).Dispose();
-					htControls.Remove(ctrlpmki);
-					ctrlc__= "0" ;
-					scr1039=(double)((__movingnotesmod_notelinerecords.Count-1));
-					scr1081=(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul));
-					while(scr1081<=scr1039)
+					htControls.Remove(eightNoteTableName);
+					indexText= "0" ;
+					lastIndex=(double)((__movingnotesmod_notelinerecords.Count-1));
+					index=(indexText=="" ? 0d : double.Parse(indexText,cul));
+					while(index<=lastIndex)
 					{
-						ctrlk=((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
-						((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-						htControls.Remove(ctrlk);
+						noteName=((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+						((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("note"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
+						htControls.Remove(noteName);
 						if(LCompareEqual(var__movingnotesmod_clef,"&"))
 						{
-							ctrlpn=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
-							((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-							htControls.Remove(ctrlpn);
-							ctrln=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
-							((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-							htControls.Remove(ctrln);
+							lineName=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+							((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
+							htControls.Remove(lineName);
+							line2Name=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+							((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
+							htControls.Remove(line2Name);
 						}
 						else
 						{
 							if(LCompareEqual(var__movingnotesmod_clef,"?"))
 							{
-								ctrlom=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
-								((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-								htControls.Remove(ctrlom);
-								ctrlo=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
-								((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-								htControls.Remove(ctrlo);
+								bassLineName=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+								((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("line"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
+								htControls.Remove(bassLineName);
+								bassLine2Name=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+								((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("Line2"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
+								htControls.Remove(bassLine2Name);
 							}
 						}
 						if(LCompareEqual(var__movingnotesmod_gametype,"songs"))
 						{
-							ctrlp=((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
-							((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(ctrlc__=="" ? 0d : double.Parse(ctrlc__,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
-							htControls.Remove(ctrlp);
+							lyricName=((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).propName;
+							((CEnhancedLabel)htControls["_"+Other.FixRuntimeControlName("lyric"+__movingnotesmod_notelinerecords[(int)(indexText=="" ? 0d : double.Parse(indexText,cul))].ToString()+"", "movingnotesmod").ToLower(cul)]).Dispose();
+							htControls.Remove(lyricName);
 						}
-						scr1081++;
-						ctrlc__=scr1081.ToString(cul);
+						index++;
+						indexText=index.ToString(cul);
 					}
 					var__movingnotesmod_lastnote= "0" ;
 					var__movingnotesmod_nnamer= "0" ;
@@ -448,38 +448,38 @@ namespace Telnorel
 									// Iterates the composer table's default view. For each row the
 									// "nota" button is always removed; the two "linya" images are
 									// removed only when their cell is non-empty.
-									scr1453=(double)((((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count-1));
-									scr1487=(ctrlb=="" ? 0d : double.Parse(ctrlb,cul));
-									while(scr1487<=scr1453)
+									lastRow=(double)((((CEnhancedTable)htControls["__movingnotesmod_composertable"]).dataTable.DefaultView.Count-1));
+									row=(ctrlb=="" ? 0d : double.Parse(ctrlb,cul));
+									while(row<=lastRow)
 									{
-										ctrlt=((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("nota"+(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true))+"", "movingnotesmod").ToLower(cul)]).propName;
+										notaName=((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("nota"+(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true))+"", "movingnotesmod").ToLower(cul)]).propName;
 										((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName("nota"+(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nNumber", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true))+"", "movingnotesmod").ToLower(cul)]).Dispose();
-										htControls.Remove(ctrlt);
+										htControls.Remove(notaName);
 										if((string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true))!="")
 										{
-											ctrlb30t=(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true));
-											ctrlq30t=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("1linya"+ctrlb30t+"", "movingnotesmod").ToLower(cul)]).propName;
-											((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("1linya"+ctrlb30t+"", "movingnotesmod").ToLower(cul)]).Dispose();
-											htControls.Remove(ctrlq30t);
+											ledger1=(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nLinya1", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true));
+											ledger1Name=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("1linya"+ledger1+"", "movingnotesmod").ToLower(cul)]).propName;
+											((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("1linya"+ledger1+"", "movingnotesmod").ToLower(cul)]).Dispose();
+											htControls.Remove(ledger1Name);
 										}
 										if((string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true))!="")
 										{
-											ctrlr5t=(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true));
-											ctrls10t=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("2linya"+ctrlr5t+"", "movingnotesmod").ToLower(cul)]).propName;
-											((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("2linya"+ctrlr5t+"", "movingnotesmod").ToLower(cul)]).Dispose();
-											htControls.Remove(ctrls10t);
+											ledger2=(string)(((CEnhancedTable)htControls["__movingnotesmod_composertable"]).GetCell("nLinya2", (int)(ctrlb=="" ? 0d : double.Parse(ctrlb,cul)), true));
+											ledger2Name=((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("2linya"+ledger2+"", "movingnotesmod").ToLower(cul)]).propName;
+											((CEnhancedImage)htControls["_"+Other.FixRuntimeControlName("2linya"+ledger2+"", "movingnotesmod").ToLower(cul)]).Dispose();
+											htControls.Remove(ledger2Name);
 										}
-										scr1487++;
-										ctrlb=scr1487.ToString(cul);
+										row++;
+										ctrlb=row.ToString(cul);
 									}
 									var__movingnotesmod_ongame="false";
 									__movingnotesmod_linectr1.Text= "0" ;
 									// The composer table is disposed only after the loop, which
 									// reads every row from it. Other game types leave this table
 									// in place.
-									ctrlt15t=((CEnhancedTable)htControls["__movingnotesmod_composertable"]).propName;
+									composerTableName=((CEnhancedTable)htControls["__movingnotesmod_composertable"]).propName;
 									((CEnhancedTable)htControls["__movingnotesmod_composertable"]).Dispose();
-									htControls.Remove(ctrlt15t);
+									htControls.Remove(composerTableName);
 									__movingnotesmod_notectrl1.Text= "0" ;
 									// Resets the composer counters to their starting values: 0 and
 									// 60, with navnote at -1.
@@ -574,9 +574,9 @@ namespace Telnorel
 				__usermodule_userstart();
 				return "";
 			}
-			catch(Exception main_appa_start1_exp)
+			catch(Exception main_app_start1_exp)
 			{
-				ShowError(main_appa_start1_exp, "_main_app_start");
+				ShowError(main_app_start1_exp, "_main_app_start");
 				return "";
 			}
 		}

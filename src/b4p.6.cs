@@ -13,7 +13,7 @@ namespace Telnorel
 		{
 			string functionReturnValue = "";
 			string i = "";
-			string songsSeperator = "";
+			string songFile = "";
 			double UBound = 0;
 			double ptrUBound = 0;
 			string x = "0";
@@ -38,8 +38,8 @@ namespace Telnorel
 				((IImage) htControls[("_" + Telnorel.Other.FixRuntimeControlName (Telnorel.Other.UnfixModuleName (sender.Substring (1, sender.Length - 1)), "movingnotesmod")).ToLower (cul)]).MyBitmap = this.Other.GetBitmapFromString ("songsImageBG3.PNG");
 				// The first character of sender is dropped before the control is looked up. The
 				// control's text is used as the song file name.
-				songsSeperator = ((IText) htControls[("_" + Telnorel.Other.FixRuntimeControlName (Telnorel.Other.UnfixModuleName (sender.Substring (1, sender.Length - 1)), "movingnotesmod")).ToLower (cul)]).Text;
-				__movingnotesmod_levelchosen.Text = songsSeperator;
+				songFile = ((IText) htControls[("_" + Telnorel.Other.FixRuntimeControlName (Telnorel.Other.UnfixModuleName (sender.Substring (1, sender.Length - 1)), "movingnotesmod")).ToLower (cul)]).Text;
+				__movingnotesmod_levelchosen.Text = songFile;
 				// The copy overwrites any existing songData.jr, so the last level picked always
 				// wins. If the copy throws, the catch runs and the level label below keeps its old
 				// text.
@@ -63,9 +63,9 @@ namespace Telnorel
 		private string __movingnotesmod_scorebuttonsclick ()
 		{
 			string functionReturnValue = "";
-			string i, songsSeperator, TestTable;
+			string i, scoreFile, panelName;
 			string Col = "";
-			string songsImage = "";
+			string playerName = "";
 			double UBound = 0;
 			double LBound = 0;
 			double ptrUBound = 0;
@@ -90,32 +90,32 @@ namespace Telnorel
 				// The clicked score button's text is a 1-based number, and the level button index
 				// is that number minus 1. For example, text "3" reads the file named by
 				// LevImageButton2 under the Songs folder. Empty text gives index -1.
-				songsSeperator = (b4pdir + ("\\Songs\\" + ((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("LevImageButton" + ((i == "" ? 0 : double.Parse (i, cul)) - 1).ToString (cul), "movingnotesmod")).ToLower (cul)]).Text));
-				TestTable = Telnorel.Other.FixRuntimeControlName ("ScoreStatsPanel", "movingnotesmod").ToLower (cul);
+				scoreFile = (b4pdir + ("\\Songs\\" + ((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("LevImageButton" + ((i == "" ? 0 : double.Parse (i, cul)) - 1).ToString (cul), "movingnotesmod")).ToLower (cul)]).Text));
+				panelName = Telnorel.Other.FixRuntimeControlName ("ScoreStatsPanel", "movingnotesmod").ToLower (cul);
 				t = new Telnorel.EnhancedControls.CEnhancedTable (this, "_" + Telnorel.Other.FixRuntimeControlName ("Scoretable", "movingnotesmod").ToLower (cul));
 				t.Left = 0;
 				t.Top = 20;
 				t.Width = 100;
 				t.Height = 100;
-				((Control) htControls[("_" + TestTable)]).Controls.Add (((Control) t));
+				((Control) htControls[("_" + panelName)]).Controls.Add (t);
 				// Remove before Add so that opening the panel again replaces the stale table
 				// entry. Hashtable.Add throws on a duplicate key, while Remove on a missing key
 				// does nothing.
-				htControls.Remove (((Telnorel.EnhancedControls.CEnhancedTable) t).name);
-				htControls.Add (((Telnorel.EnhancedControls.CEnhancedTable) t).name, t);
-				((Telnorel.EnhancedControls.CEnhancedTable) t).AddEvents ();
-				((Control) (Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).Visible = false;
-				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).LoadCSV (songsSeperator, (","[0]), true, true);
-				TestTable = Telnorel.Other.FixRuntimeControlName ("ScoreStatsPanel", "movingnotesmod").ToLower (cul);
+				htControls.Remove (t.name);
+				htControls.Add (t.name, t);
+				t.AddEvents ();
+				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).Visible = false;
+				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).LoadCSV (scoreFile, (","[0]), true, true);
+				panelName = Telnorel.Other.FixRuntimeControlName ("ScoreStatsPanel", "movingnotesmod").ToLower (cul);
 				stat = new Telnorel.EnhancedControls.CEnhancedTable (this, "_" + Telnorel.Other.FixRuntimeControlName ("ScoreStatsTable", "movingnotesmod").ToLower (cul));
 				stat.Left = 0;
 				stat.Top = 20;
 				stat.Width = 165;
 				stat.Height = 170;
-				((Control) htControls[("_" + TestTable)]).Controls.Add (((Control) stat));
-				htControls.Remove (((Telnorel.EnhancedControls.CEnhancedTable) stat).name);
-				htControls.Add (((Telnorel.EnhancedControls.CEnhancedTable) stat).name, stat);
-				((Telnorel.EnhancedControls.CEnhancedTable) stat).AddEvents ();
+				((Control) htControls[("_" + panelName)]).Controls.Add (stat);
+				htControls.Remove (stat.name);
+				htControls.Add (stat.name, stat);
+				stat.AddEvents ();
 				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scorestatstable")]).AddCol (typeof (string), "Name", (int) (80 * fixX), false);
 				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scorestatstable")]).AddCol (typeof (double), "Skill", (int) (40 * fixX), false);
 				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scorestatstable")]).AddCol (typeof (double), "Points", (int) (40 * fixX), false);
@@ -132,8 +132,8 @@ namespace Telnorel
 				// After the loop the view is sorted by Skill descending.
 				for (Col = prtLBound.ToString (cul); double.Parse (Col, cul) <= ptrUBound; Col = (double.Parse (Col, cul) + 1).ToString (cul))
 				{
-					songsImage = ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).TableStyles[0].GridColumnStyles[(int) (Col == "" ? 0 : double.Parse (Col, cul))].MappingName;
-					((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scorestatstable")]).AddRow (songsImage, (string) ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).GetCell (songsImage, 0, true), (string) ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).GetCell (songsImage, 2, true), (string) ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).GetCell (songsImage, 1, true) + "x");
+					playerName = ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).TableStyles[0].GridColumnStyles[(int) (Col == "" ? 0 : double.Parse (Col, cul))].MappingName;
+					((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scorestatstable")]).AddRow (playerName, (string) ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).GetCell (playerName, 0, true), (string) ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).GetCell (playerName, 2, true), (string) ((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scoretable")]).GetCell (playerName, 1, true) + "x");
 				}
 
 				((Telnorel.EnhancedControls.CEnhancedTable) htControls[("__movingnotesmod_scorestatstable")]).dataTable.DefaultView.Sort = "Skill DESC";
@@ -226,7 +226,7 @@ namespace Telnorel
 		private string __movingnotesmod_songlevelsgo_click ()
 		{
 			string functionReturnValue = "";
-			string i, songsImage, songsSeperator;
+			string i, buttonName, numberName;
 			double UBound = 0;
 			double ptrUBound = 0;
 			string x = "0";
@@ -243,12 +243,12 @@ namespace Telnorel
 				{
 					// The name is captured before Dispose so the hashtable entry can still be
 					// removed by key.
-					songsImage = ((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("LevImageButton" + i, "movingnotesmod")).ToLower (cul)]).propName;
+					buttonName = ((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("LevImageButton" + i, "movingnotesmod")).ToLower (cul)]).propName;
 					((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("LevImageButton" + i, "movingnotesmod")).ToLower (cul)]).Dispose ();
-					htControls.Remove (songsImage);
-					songsSeperator = ((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("ScoreNumber" + i, "movingnotesmod")).ToLower (cul)]).propName;
+					htControls.Remove (buttonName);
+					numberName = ((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("ScoreNumber" + i, "movingnotesmod")).ToLower (cul)]).propName;
 					((Telnorel.EnhancedControls.CEnhancedImageButton) htControls[("_" + Telnorel.Other.FixRuntimeControlName ("ScoreNumber" + i, "movingnotesmod")).ToLower (cul)]).Dispose ();
-					htControls.Remove (songsSeperator);
+					htControls.Remove (numberName);
 				}
 
 				// Screens are built only after the level list controls are gone.
@@ -376,11 +376,9 @@ namespace Telnorel
 				}
 				// Random.Next excludes its upper bound, so the index runs from 0 to Count - 1. The
 				// list is never empty here because at least 15 tips were just added.
-				var__movingnotesmod_randomtip = rnd.Next (0, (int) (double) (__movingnotesmod_arraylist4.Count)).ToString (cul);
+				var__movingnotesmod_randomtip = rnd.Next (0, __movingnotesmod_arraylist4.Count).ToString (cul);
 				__movingnotesmod_tipbox.Text = __movingnotesmod_arraylist4[(int) ((var__movingnotesmod_randomtip == "" ? 0 : double.Parse (var__movingnotesmod_randomtip, cul)))].ToString ();
-				string x = "false";
-				x = x.ToLower (cul);
-				__movingnotesmod_panel22.Visible = bool.Parse (x);
+				__movingnotesmod_panel22.Visible = false;
 				// This right-aligns panel22 with the screen edge. For example, with a 240-wide
 				// screen, a 100-wide panel and fixX 1, Left is 140.
 				__movingnotesmod_panel22.Left = (int) (((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / fixX) - (__movingnotesmod_panel22.Width / fixX)) * fixX);
