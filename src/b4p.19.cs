@@ -1,9 +1,7 @@
 namespace Telnorel {
     using EnhancedControls;
     using System;
-    using Microsoft.WindowsCE.Forms;
     using System.Windows.Forms;
-    using ScrollBar;
 
     public partial class b4p {
 		/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.WindowsCE.Forms;
 namespace Telnorel {
 public partial class b4p{
 /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.WindowsCE.Forms;
-using System.Runtime.InteropServices;
 using Telnorel.EnhancedControls;
-using hssNET;
 
 namespace Telnorel
 {

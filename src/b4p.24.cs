@@ -1,13 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Globalization;
-using System.Resources;
-using Microsoft.WindowsCE.Forms;
-using Telnorel;
 using Telnorel.EnhancedControls;
-using hssNET;
-using System.Runtime.InteropServices;
 namespace Telnorel
 {
     public partial class b4p

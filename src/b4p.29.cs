@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.Resources;
 using Telnorel.EnhancedControls;
 #pragma warning disable 0109
 #pragma warning disable 0169
