@@ -65,7 +65,7 @@ namespace Telnorel {
 			}
 			// This depends only on the back colour's ARGB value matching this exact number, not on
 			// hardkeyenabled.
-			if (((Control)__movingnotesmod_hardkeys).BackColor.ToArgb().ToString(cul) + "" == "-16776961")  {
+			if (((Control)__movingnotesmod_hardkeys).BackColor.ToArgb().ToString(cul) == "-16776961")  {
 				((Control)__movingnotesmod_hardkeys).Focus();
 			}
 			return "";
@@ -77,8 +77,8 @@ namespace Telnorel {
 			// apply the unchecked state.
 			__movingnotesmod_letterguide.Checked=bool.Parse("false".ToLower(cul));
 			__movingnotesmod_letterguide_click();
-			((Control)__movingnotesmod_panel1).Left=(int)(((double)0*fixX));
-			((Control)__movingnotesmod_panel1).Height=(int)(((double)90*fixY));
+			((Control)__movingnotesmod_panel1).Left=(int)(0*fixX);
+			((Control)__movingnotesmod_panel1).Height=(int)(90*fixY);
 			if ((((double)((Control)__movingnotesmod_n1).Height/fixY)>80))  {
 				// The loop exits only when the height text is exactly "80", so each heightdec step
 				// has to land on 80 rather than step past it.
@@ -107,7 +107,7 @@ namespace Telnorel {
 					__movingnotesmod_widthdec_click();
 				}
 			}
-			((DialogResult)MessageBox.Show ("Back To Default Settings", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+			MessageBox.Show ("Back To Default Settings", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 			// This runs only after sizes and position are final, and the anchors below are
 			// recomputed after it.
 			__movingnotesmod_screen3_resize();
@@ -131,7 +131,7 @@ namespace Telnorel {
 				// In the instruments game type the letter panel is shown but disabled.
 				if (LCompareEqual(var__movingnotesmod_gametype, "instruments"))  {
 					((Control)__movingnotesmod_panel14).Enabled=bool.Parse("false".ToLower(cul));
-					((DialogResult)MessageBox.Show ("this is disabled.", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul);
+					MessageBox.Show ("this is disabled.", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 				}
 			}
 			else {

@@ -42,17 +42,17 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-1);
                     // Step
-                    double i_step = i = i + 1F;
+                    i = i + 1F;
                     // The control name is built from str, not i, so str must be rebuilt after the
                     // step. It uses the same cul culture as the parse to keep the round trip
                     // exact.
-                    str = i_step.ToString(cul);
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n24.BackColor = Color.FromArgb(-1);
@@ -168,14 +168,14 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-1);
                     // Step
-                    double i_step = i = i + 1F;
-                    str = i_step.ToString(cul);
+                    i = i + 1F;
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n24.BackColor = Color.FromArgb(-1);
@@ -275,14 +275,14 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-1);
                     // Step
-                    double i_step = i = i + 1F;
-                    str = i_step.ToString(cul);
+                    i = i + 1F;
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n24.BackColor = Color.FromArgb(-1);
@@ -380,14 +380,14 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-1);
                     // Step
-                    double i_step = i = i + 1F;
-                    str = i_step.ToString(cul);
+                    i = i + 1F;
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n24.BackColor = Color.FromArgb(-1);
@@ -487,16 +487,16 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-16777216);
                     // Step
-                    double i_step = i = i + 1F;
+                    i = i + 1F;
                     // As in the other handlers, the name comes from str, so str must be rebuilt
                     // from i after each step.
-                    str = i_step.ToString(cul);
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
@@ -597,14 +597,14 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-16777216);
                     // Step
-                    double i_step = i = i + 1F;
-                    str = i_step.ToString(cul);
+                    i = i + 1F;
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
@@ -699,14 +699,14 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-16777216);
                     // Step
-                    double i_step = i = i + 1F;
-                    str = i_step.ToString(cul);
+                    i = i + 1F;
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
@@ -800,14 +800,14 @@ namespace Telnorel
                 // From
                 i = (str == "" ? 0 : double.Parse(str, cul));
                 // To
-                while ((i <= count) == true)
+                while (i <= count)
                 {
 
                     // A property assignment to a control.
                     ((EnhancedControls.CEnhancedButton)htControls["_" + Telnorel.Other.FixRuntimeControlName("n" + str, "movingnotesmod").ToLower(cul)]).BackColor = Color.FromArgb(-16777216);
                     // Step
-                    double i_step = i = i + 1F;
-                    str = i_step.ToString(cul);
+                    i = i + 1F;
+                    str = i.ToString(cul);
                 }
                 // A property assignment to a control.
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);

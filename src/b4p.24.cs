@@ -6,53 +6,6 @@ namespace Telnorel
 {
     public partial class b4p
     {
-        
-		
-		/// <summary>
-		/// There is one sound for each key from n18 to n25. n26 has no sound in these handlers.
-		/// </summary>
-        
-        
-        
-        
-        
-        
-        
-        
-        /// <summary>
-        /// Keys n18 to n26 are held directly. Other keys are reached by name through htControls.
-        /// </summary>
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        /// <summary>
-        /// Controls are looked up by name with "_" followed by the lowercase FixRuntimeControlName
-        /// result for this module. table1 is the exception and is fetched by the literal key
-        /// "__movingnotesmod_table1".
-        /// </summary>
-        
-        //VARIABLE
-        
-        //VARIABLE
-        
-        //VARIABLE
-        
-        //VARIABLE
-        
-        //VARIABLE
-        
-        //VARIABLE
-        
-        //VARIABLE
-        
         /// <summary>
         /// This culture is used for every number-to-text conversion and parse, so loop counters,
         /// channel handles, note indexes and ranges round-trip the same way.
@@ -100,7 +53,7 @@ namespace Telnorel
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
                 // Color.FromArgb(-16776961) is opaque blue (0xFF0000FF) and marks the pressed key.
                 __movingnotesmod_n18.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     // With clef "?" the sound's frequency is set to 24000 before it plays. Nothing
                     // in this handler sets it back when the clef changes.
                     __movingnotesmod_sound18.frequency(24000);
@@ -113,7 +66,7 @@ namespace Telnorel
                 // Scoring runs only when freeplay compares equal to "false". This test does not
                 // depend on gametype, so one press can be both scored and recorded in composer
                 // mode.
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     // The row index is lastnote, or 0 when it is empty. Its nPitch cell is
                     // compared as text to this key's number, so only the exact string "18"
                     // matches. On a mismatch the score always drops, wherever the note is.
@@ -137,8 +90,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"18", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"18", var__movingnotesmod_notetype});
                     // The key number is recorded as text together with the current notetype.
                     // noteinput then gets the key number minus one, so n18 passes "17".
                     __movingnotesmod_noteinput("17");
@@ -181,12 +134,12 @@ namespace Telnorel
                 }
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
                 __movingnotesmod_n19.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound19.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound19.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "19") {
                         if (( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) >= (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul)))
                             && ( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) <= (var__movingnotesmod_rl2range == "" ? 0 : double.Parse(var__movingnotesmod_rl2range, cul)))) {
@@ -199,8 +152,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"19", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"19", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("18");
                 }
                 result = "";
@@ -237,12 +190,12 @@ namespace Telnorel
                 }
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
                 __movingnotesmod_n20.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound20.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound20.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "20") {
                         if (( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) >= (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul)))
                             && ( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) <= (var__movingnotesmod_rl2range == "" ? 0 : double.Parse(var__movingnotesmod_rl2range, cul)))) {
@@ -255,8 +208,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"20", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"20", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("19");
                 }
                 result = "";
@@ -293,12 +246,12 @@ namespace Telnorel
                 }
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
                 __movingnotesmod_n21.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound21.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound21.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "21") {
                         if (( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) >= (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul)))
                             && ( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) <= (var__movingnotesmod_rl2range == "" ? 0 : double.Parse(var__movingnotesmod_rl2range, cul)))) {
@@ -311,8 +264,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"21", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"21", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("20");
                 }
                 result = "";
@@ -349,12 +302,12 @@ namespace Telnorel
                 }
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
                 __movingnotesmod_n22.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound22.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound22.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "22") {
                         if (( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) >= (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul)))
                             && ( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) <= (var__movingnotesmod_rl2range == "" ? 0 : double.Parse(var__movingnotesmod_rl2range, cul)))) {
@@ -367,8 +320,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"22", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"22", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("21");
                 }
                 result = "";
@@ -405,12 +358,12 @@ namespace Telnorel
                 }
                 __movingnotesmod_n26.BackColor = Color.FromArgb(-16777216);
                 __movingnotesmod_n23.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound23.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound23.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "23") {
                         if (( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) >= (var__movingnotesmod_rl1range == "" ? 0 : double.Parse(var__movingnotesmod_rl1range, cul)))
                             && ( (double)(((CEnhancedImageButton)htControls["_" + Other.FixRuntimeControlName("note" + var__movingnotesmod_lastnote, "movingnotesmod").ToLower(cul)]).Left / fixX) <= (var__movingnotesmod_rl2range == "" ? 0 : double.Parse(var__movingnotesmod_rl2range, cul)))) {
@@ -423,8 +376,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"23", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"23", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("22");
                 }
                 result = "";
@@ -465,12 +418,12 @@ namespace Telnorel
                 // This must follow the white reset two lines up. Swapping the two lines would
                 // leave n24 unhighlighted.
                 __movingnotesmod_n24.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound24.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound24.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     // n24 scores only when the nPitch text is "24", and within the same inclusive
                     // range as the other keys.
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "24") {
@@ -485,8 +438,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"24", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"24", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("23");
                 }
                 result = "";
@@ -523,12 +476,12 @@ namespace Telnorel
                 // highlighted.
                 __movingnotesmod_n24.BackColor = Color.FromArgb(-1);
                 __movingnotesmod_n25.BackColor = Color.FromArgb(-16776961);
-                if (LCompareEqual(var__movingnotesmod_clef, "?") == true) {
+                if (LCompareEqual(var__movingnotesmod_clef, "?")) {
                     __movingnotesmod_sound25.frequency(24000);
                 }
                 channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound25.Value()).ToString(cul);
                 __movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((int)(channelHandle == "" ? 0 : double.Parse(channelHandle, cul)));
-                if (LCompareEqual(var__movingnotesmod_freeplay, "false") == true) {
+                if (LCompareEqual(var__movingnotesmod_freeplay, "false")) {
                     // n25 scores only when the nPitch text is "25". Any other pitch drops the
                     // score whenever freeplay is "false".
                     if (((string)((CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", ((int)(var__movingnotesmod_lastnote == "" ? 0 : double.Parse(var__movingnotesmod_lastnote, cul))), true)) == "25") {
@@ -543,8 +496,8 @@ namespace Telnorel
                         __movingnotesmod_scoredecrease();
                     }
                 }
-                if (LCompareEqual(var__movingnotesmod_gametype, "composer") == true) {
-                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow((Object[]) new object[] {"25", var__movingnotesmod_notetype});
+                if (LCompareEqual(var__movingnotesmod_gametype, "composer")) {
+                    ((CEnhancedTable)htControls["_" + Other.FixRuntimeControlName("composerTable", "movingnotesmod").ToLower(cul)]).AddRow(new object[] {"25", var__movingnotesmod_notetype});
                     __movingnotesmod_noteinput("24");
                 }
                 result = "";

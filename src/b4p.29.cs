@@ -8,9 +8,6 @@ using Telnorel.EnhancedControls;
 #pragma warning disable 0414
 namespace Telnorel
 {
-///////////////////////////////////////////////
-/// MAIN CLASS
-///////////////////////////////////////////////
 public partial class b4p
 {
 
@@ -955,7 +952,6 @@ private string __movingnotesmod_letcolors()
 {
 // Restores the default colours of the letter buttons: let1 to let7 become opaque black and let8 to
 // let12 opaque white. The letter click handlers call this before highlighting the chosen letter.
-string rField = "";
 double sLimit,sStep;
 string sVar;
 try
@@ -964,7 +960,7 @@ try
 // gives "2", and so on until "8" parses to 8 > 7 and the loop ends after seven buttons.
 sVar="1";
 // Both bounds are inclusive, so this pass covers exactly let1 to let7.
-sLimit =(double)( 7);
+sLimit = 7;
 sStep = 1;
 // An empty counter would count as 0. Parsing and formatting both use cul, so the round trip does
 // not depend on the device's number format.
@@ -979,15 +975,14 @@ sVar=(double.Parse(sVar, cul)+sStep).ToString(cul);
 // The second pass starts at "8" and runs to 12 inclusive, five buttons in all, setting 0xffffffff
 // (opaque white).
 sVar="8";
-sLimit =(double)( 12);
+sLimit = 12;
 sStep = 1;
 while((sVar=="" ? 0 : double.Parse(sVar, cul))<=sLimit)
 {
 ((CEnhancedImageButton)htControls[("_"+Other.FixRuntimeControlName("let"+sVar,"movingnotesmod")).ToLower(cul)]).ForeColor= System.Drawing.Color.FromArgb(unchecked((int)( 0xffffffff)));
 sVar=(double.Parse(sVar, cul)+sStep).ToString(cul);
 }
-rField="";
-return rField;
+return "";
 }
  catch (System.Exception exc237)
 {
