@@ -19,14 +19,14 @@ namespace Telnorel
 			// string back, whether the press succeeded or failed.
 			string FunctionReturnValue = "";
       string note = "";
-      string checker = "";
-      string iterate = "";
+      string nameLength = "";
+      string row = "";
       string num = "";
-      bool buttonCheck;
-      string iterationOne;
+      bool matched;
+      string pitch;
       double endValue, pete, steve;
       try{
-        iterate = "0";
+        row = "0";
         // These are class-level fields, so they are reset at the start of each call rather than
         // keeping the digits of the previous press.
         var__movingnotesmod_a1 =       "0";
@@ -40,34 +40,34 @@ namespace Telnorel
         note =          Other.UnfixModuleName(((IEnhancedControl)htControls["_" + Other.FixRuntimeControlName(Other.UnfixModuleName(sender.Substring(1, sender.Length - 1)), "movingnotesmod").ToLower(cul)]).propName.Substring(1, ((IEnhancedControl)htControls["_" + Other.FixRuntimeControlName(Other.UnfixModuleName(sender.Substring(1, sender.Length - 1)), "movingnotesmod").ToLower(cul)]).propName.Length - 1));
         // Only the length decides which characters form the row number. Length 5 reads index 4,
         // length 6 reads indexes 4 and 5, and length 7 reads indexes 4 to 6. Any other length
-        // leaves iterate at "0", so row 0 is read.
-        checker =       note.Length.ToString(cul);
-        if(checker == "5")
+        // leaves row at "0", so row 0 is read.
+        nameLength =       note.Length.ToString(cul);
+        if(nameLength == "5")
           {
-            iterate =       note[4].ToString(cul);
+            row =       note[4].ToString(cul);
           }
-        else if(checker == "6")
+        else if(nameLength == "6")
           {
             var__movingnotesmod_a1 =       note[4].ToString(cul);
             var__movingnotesmod_a2 =     note[5].ToString(cul);
             // Example: the characters '1' and '2' at indexes 4 and 5 give "12", which selects row
             // 12.
-            iterate =           var__movingnotesmod_a1+var__movingnotesmod_a2;
+            row =           var__movingnotesmod_a1+var__movingnotesmod_a2;
           }
-        else if(checker == "7")
+        else if(nameLength == "7")
           {
             var__movingnotesmod_a1 =       note[4].ToString(cul);
             var__movingnotesmod_a2 =     note[5].ToString(cul);
             var__movingnotesmod_a3 =     note[6].ToString(cul);
-            iterate =           var__movingnotesmod_a1+var__movingnotesmod_a2+var__movingnotesmod_a3;
+            row =           var__movingnotesmod_a1+var__movingnotesmod_a2+var__movingnotesmod_a3;
           }
           
        
         // This flag is set only by a matched branch below and is read only by the loop exit test.
-        buttonCheck = false;
+        matched = false;
         // The digits are parsed as a double and cast to int, so "12" becomes 12.0 and then row 12.
-        // A non-numeric iterate throws FormatException, which the catch handles.
-        iterationOne =       (string)((Telnorel.EnhancedControls.CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", (int)(iterate == "" ? 0 : double.Parse(iterate, cul)), true);
+        // A non-numeric row throws FormatException, which the catch handles.
+        pitch =       (string)((Telnorel.EnhancedControls.CEnhancedTable)htControls["__movingnotesmod_table1"]).GetCell("nPitch", (int)(row == "" ? 0 : double.Parse(row, cul)), true);
         // 1 = c
         // 2 = d
         // 3 = e
@@ -83,7 +83,7 @@ namespace Telnorel
             // Pitches 8 to 13 reuse the names C to A, and 19 to 23 reuse the names of 14 to 18, so
             // one label can belong to two buttons. Adding a key means adding a branch and widening
             // the loop bounds in every branch.
-            if (iterationOne == "1")
+            if (pitch == "1")
             {
             num = "1";
             // There are 13 white keys. Pete runs 1, 2, ..., 13, so buttons n1 to n13 are
@@ -121,9 +121,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n1).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed C ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "2")
+            else if (pitch == "2")
             {
             num = "1";
             endValue = 13;
@@ -147,9 +147,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n2).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed D ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "3")
+            else if (pitch == "3")
             {
             num = "1";
             endValue = 13;
@@ -173,9 +173,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n3).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed E ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "4")
+            else if (pitch == "4")
             {
             num = "1";
             endValue = 13;
@@ -199,9 +199,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n4).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed F ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "5")
+            else if (pitch == "5")
             {
             num = "1";
             endValue = 13;
@@ -225,9 +225,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n5).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed G ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "6")
+            else if (pitch == "6")
             {
             num = "1";
             endValue = 13;
@@ -251,9 +251,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n6).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed A ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "7")
+            else if (pitch == "7")
             {
             num = "1";
             endValue = 13;
@@ -277,9 +277,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n7).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed B ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "8")
+            else if (pitch == "8")
             {
             num = "1";
             endValue = 13;
@@ -304,9 +304,9 @@ namespace Telnorel
 			((Control)__movingnotesmod_n8).BackColor = Color.FromArgb(-16776961);
 			// Pitch 8 is the second C, so buttons n8 and n1 show the same label.
 			__movingnotesmod_infotext.Text = "you pressed C ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "9")
+            else if (pitch == "9")
             {
             num = "1";
             endValue = 13;
@@ -330,9 +330,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n9).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed D ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "10")
+            else if (pitch == "10")
             {
             num = "1";
             endValue = 13;
@@ -356,9 +356,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n10).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed E ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "11")
+            else if (pitch == "11")
             {
             num = "1";
             endValue = 13;
@@ -382,9 +382,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n11).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed F ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "12")
+            else if (pitch == "12")
             {
             num = "1";
             endValue = 13;
@@ -408,9 +408,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n12).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed G ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "13")
+            else if (pitch == "13")
             {
             num = "1";
             endValue = 13;
@@ -434,9 +434,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n13).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed A ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "14")
+            else if (pitch == "14")
             {
             num = "1";
             endValue = 13;
@@ -462,9 +462,9 @@ namespace Telnorel
 			// From pitch 14 on the keys are black, so the label gives both the sharp and the flat
 			// name of the same key.
 			__movingnotesmod_infotext.Text = "you pressed C# or Db ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "15")
+            else if (pitch == "15")
             {
             num = "1";
             endValue = 13;
@@ -488,9 +488,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n15).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed D# or Eb ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "16")
+            else if (pitch == "16")
             {
             num = "1";
             endValue = 13;
@@ -514,9 +514,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n16).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed F# or Gb ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "17")
+            else if (pitch == "17")
             {
             num = "1";
             endValue = 13;
@@ -540,9 +540,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n17).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed G# or Ab ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "18")
+            else if (pitch == "18")
             {
             num = "1";
             endValue = 13;
@@ -566,9 +566,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n18).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed A# or Bb ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "19")
+            else if (pitch == "19")
             {
             num = "1";
             endValue = 13;
@@ -593,9 +593,9 @@ namespace Telnorel
 			((Control)__movingnotesmod_n19).BackColor = Color.FromArgb(-16776961);
 			// Pitch 19 starts the second set of black keys and repeats the label of pitch 14.
 			__movingnotesmod_infotext.Text = "you pressed C# or Db ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "20")
+            else if (pitch == "20")
             {
             num = "1";
             endValue = 13;
@@ -619,9 +619,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n20).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed D# or Eb ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "21")
+            else if (pitch == "21")
             {
             num = "1";
             endValue = 13;
@@ -645,9 +645,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n21).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed F# or Gb ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "22")
+            else if (pitch == "22")
             {
             num = "1";
             endValue = 13;
@@ -671,9 +671,9 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n22).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed G# or Ab ";
-            buttonCheck = true;
+            matched = true;
             }
-            else if (iterationOne == "23")
+            else if (pitch == "23")
             {
             num = "1";
             endValue = 13;
@@ -697,25 +697,25 @@ namespace Telnorel
             
 			((Control)__movingnotesmod_n23).BackColor = Color.FromArgb(-16776961);
 			__movingnotesmod_infotext.Text = "you pressed A# or Bb ";
-            buttonCheck = true;
+            matched = true;
             }
 			
             // The loop ends after one pass if a branch matched or if the pitch is any non-empty
             // value, including one outside 1 to 23 or a null cell value. A pitch outside that
             // range repaints nothing, but panel9 is still shown afterwards. Its visibility test
             // lower-cases "True" and compares it with "true", which always holds.
-            if (buttonCheck || (iterationOne != ""))
+            if (matched || (pitch != ""))
               {
                 break;
               }
 			
               // Only an empty cell value reaches this line. "0" matches no branch and is not
               // empty, so the second pass always exits without repainting any key.
-              iterationOne = "0";
+              pitch = "0";
             
           }
 
-			((Control)__movingnotesmod_panel9).Visible = true.ToString().ToLower(cul) == "true";
+			((Control)__movingnotesmod_panel9).Visible = true;
       }
 			catch (Exception exc) {		ShowError(exc, "_movingnotesmod_noteclicked");	FunctionReturnValue = ""; }
 			// On any exception, ShowError is called with "_movingnotesmod_noteclicked" and the

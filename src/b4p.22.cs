@@ -236,7 +236,7 @@ namespace Telnorel {
 			((Control)__movingnotesmod_panel7).Left = (Int32)((((Control)__movingnotesmod_panel10).Left / fixX+((Control)__movingnotesmod_panel10).Width / fixX)*fixX);
 			// Outside the "Piano" setup the panel is pinned to the bottom of the form. With
 			// fheight 320 and the panel collapsed to 35, Top becomes 285.
-			if ((!LCompareEqual(var__movingnotesmod_setup, "Piano")).ToString(cul).ToLower(cul).ToLower(cul) == "true") {
+			if ((!LCompareEqual(var__movingnotesmod_setup, "Piano")).ToString(cul).ToLower(cul) == "true") {
 				((Control)__movingnotesmod_panel7).Left = (Int32)((((Control)__movingnotesmod_panel10).Left / fixX+((Control)__movingnotesmod_panel10).Width / fixX)*fixX);
 				((Control)__movingnotesmod_panel7).Top = (Int32)(((var__movingnotesmod_fheight == "" ? 0 : Double.Parse(var__movingnotesmod_fheight, cul)) - ((Control)__movingnotesmod_panel7).Height / fixY)*fixY);
 			}
@@ -254,7 +254,7 @@ namespace Telnorel {
 	/// and records the note in composer mode.
 	/// </summary>
 	private String __movingnotesmod_n1_click() {
-		String __field_movingnotesmod_handle = "", __field_movingnotesmod_l = "";
+		String channelHandle = "", noteIndex = "";
 		try{
 			// Under the "?" clef the sample's frequency is set to 24000 before playing. Under any
 			// other clef it keeps its current frequency.
@@ -262,17 +262,17 @@ namespace Telnorel {
 				__movingnotesmod_sound1.frequency((UInt32)((24000)));
 			}
 			// The play handle round-trips through a string. An empty handle becomes channel 0.
-			__field_movingnotesmod_handle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound1.Value()).ToString(cul);
-			__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((Int32)(__field_movingnotesmod_handle == "" ? 0 : Double.Parse(__field_movingnotesmod_handle,cul)));
-			__field_movingnotesmod_l="1";
+			channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound1.Value()).ToString(cul);
+			__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel((Int32)(channelHandle == "" ? 0 : Double.Parse(channelHandle,cul)));
+			noteIndex="1";
 			// Resets n1–n13 to FromArgb(-1), which is all bits set: opaque white, the same as n24
 			// and n25 below. This must run before n1 turns blue, since n1 is inside the loop
 			// range.
-			for (Double __field_movingnotesmod_l1=Double.Parse(__field_movingnotesmod_l,cul),__field_movingnotesmod_l2=Double.Parse("13",cul); __field_movingnotesmod_l1<=__field_movingnotesmod_l2; 	__field_movingnotesmod_l1++) {
-				((Control)(Telnorel.EnhancedControls.CEnhancedButton)htControls["_" + Other.FixRuntimeControlName("n" + __field_movingnotesmod_l, "movingnotesmod").ToLower(cul)]).BackColor = global::System.Drawing.Color.FromArgb(-1);
-				// Control names are built from the string l, not from the loop counter, so l has
-				// to be kept in step with l1.
-				__field_movingnotesmod_l=(__field_movingnotesmod_l1+1).ToString(cul);
+			for (Double loopCounter=Double.Parse(noteIndex,cul),loopEnd=13; loopCounter<=loopEnd; 	loopCounter++) {
+				((Control)(Telnorel.EnhancedControls.CEnhancedButton)htControls["_" + Other.FixRuntimeControlName("n" + noteIndex, "movingnotesmod").ToLower(cul)]).BackColor = global::System.Drawing.Color.FromArgb(-1);
+				// Control names are built from the string noteIndex, not from the loop counter, so
+				// noteIndex has to be kept in step with loopCounter.
+				noteIndex=(loopCounter+1).ToString(cul);
 			}
 			((Control)__movingnotesmod_n24).BackColor = Color.White;
 			((Control)__movingnotesmod_n25).BackColor = Color.White;

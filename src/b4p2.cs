@@ -26,9 +26,9 @@ namespace Telnorel
 #line 367 ".\src\MovingNotesMod.dba"
 				// playSound's result is carried as text and parsed back to pick the channel. An
 				// empty result selects channel 0.
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound2.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound2.Value()).ToString(cul);
 #line 368 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 369 ".\src\MovingNotesMod.dba"
 				// Clears n1 through n13 inclusive (13 passes) to FromArgb(-1), which is
 				// 0xFFFFFFFF, opaque white. n24 and n25 are cleared too, then only the pressed key
@@ -143,9 +143,9 @@ namespace Telnorel
 					__movingnotesmod_sound3.frequency(((uint)(24000)));
 				}
 #line 402 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound3.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound3.Value()).ToString(cul);
 #line 403 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 404 ".\src\MovingNotesMod.dba"
 				// Resets n1 to n13, then n24 and n25, before n3 is set blue. A missing _n1 to _n13
 				// control throws after the sound has already played.
@@ -258,9 +258,9 @@ namespace Telnorel
 					__movingnotesmod_sound4.frequency(((uint)(24000)));
 				}
 #line 440 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound4.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound4.Value()).ToString(cul);
 #line 441 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 442 ".\src\MovingNotesMod.dba"
 				if (LCompareEqual(var__movingnotesmod_freeplay, "false"))
 				{
@@ -352,9 +352,9 @@ namespace Telnorel
 					__movingnotesmod_sound5.frequency(((uint)(24000)));
 				}
 #line 471 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound5.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound5.Value()).ToString(cul);
 #line 472 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 473 ".\src\MovingNotesMod.dba"
 				if (LCompareEqual(var__movingnotesmod_freeplay, "false"))
 				{
@@ -443,9 +443,9 @@ namespace Telnorel
 					__movingnotesmod_sound6.frequency(((uint)(24000)));
 				}
 #line 502 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound6.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound6.Value()).ToString(cul);
 #line 503 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 504 ".\src\MovingNotesMod.dba"
 				if (LCompareEqual(var__movingnotesmod_freeplay, "false"))
 				{
@@ -535,9 +535,9 @@ namespace Telnorel
 					__movingnotesmod_sound7.frequency(((uint)(24000)));
 				}
 #line 533 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound7.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound7.Value()).ToString(cul);
 #line 534 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 535 ".\src\MovingNotesMod.dba"
 				if (LCompareEqual(var__movingnotesmod_freeplay, "false"))
 				{
@@ -626,9 +626,9 @@ namespace Telnorel
 					__movingnotesmod_sound8.frequency(((uint)(24000)));
 				}
 #line 564 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound8.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound8.Value()).ToString(cul);
 #line 565 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 566 ".\src\MovingNotesMod.dba"
 				if (LCompareEqual(var__movingnotesmod_freeplay, "false"))
 				{
@@ -718,9 +718,9 @@ namespace Telnorel
 					__movingnotesmod_sound9.frequency(((uint)(24000)));
 				}
 #line 595 ".\src\MovingNotesMod.dba"
-				string _HRESULT_ = __movingnotesmod_speaker.playSound(__movingnotesmod_sound9.Value()).ToString(cul);
+				string channelHandle = __movingnotesmod_speaker.playSound(__movingnotesmod_sound9.Value()).ToString(cul);
 #line 596 ".\src\MovingNotesMod.dba"
-				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((_HRESULT_ == "") ? 0d : double.Parse(_HRESULT_, cul))));
+				__movingnotesmod_channel1.Value = __movingnotesmod_speaker.channel(((int)((channelHandle == "") ? 0d : double.Parse(channelHandle, cul))));
 #line 597 ".\src\MovingNotesMod.dba"
 				if (LCompareEqual(var__movingnotesmod_freeplay, "false"))
 				{

@@ -16,16 +16,13 @@ namespace Telnorel
                 // index string is rebuilt from the double counter with cul, so the control names
                 // come out as "n14", "n15" and so on.
                 var__movingnotesmod_index = "14";
-                double Loopsvall26 = 23;
-                double Loopsvalv26 = (var__movingnotesmod_index == "" ? 0 : double.Parse(var__movingnotesmod_index, cul));
-                while (Loopsvalv26 <= Loopsvall26)
+                double loopEnd = 23;
+                double loopCounter = (var__movingnotesmod_index == "" ? 0 : double.Parse(var__movingnotesmod_index, cul));
+                while (loopCounter <= loopEnd)
                 {
-                    //--START BODY
                     ((CEnhancedButton)htControls["_" + Other.FixRuntimeControlName("n" + var__movingnotesmod_index, "movingnotesmod").ToLower(cul)]).BackColor = System.Drawing.Color.FromArgb(-16777216);//'BgColor = Black
-                    //--END BODY
-                    double __FORSTEP = 1;
-                    Loopsvalv26 = Loopsvalv26+(__FORSTEP);
-                    var__movingnotesmod_index = (Loopsvalv26).ToString(cul);
+                    loopCounter = loopCounter+1;
+                    var__movingnotesmod_index = (loopCounter).ToString(cul);
                 }
                 // n26 lies outside that range, so it is colored blue after the reset and keeps
                 // that color until another handler changes it.
